@@ -511,7 +511,7 @@ namespace DalreRel
             {
                 var data = new LineData_Output_XML
                 {
-                    Control_Value = lineControl.Add_Control_name,
+                    Control_Value = lineControl.insert_Control_Name,
                     Typ_Of_Outputs = lineControl.Typ_Of_Outputs_Out,
                     Text_Autoconnection = lineControl.Text_Autoconnection_Out,
                     Turn_Off = lineControl.Turn_Off_Out,
@@ -558,7 +558,7 @@ namespace DalreRel
             {
                 var data = new LineData_Input_XML
                 {
-                    Control_Value = lineControl.Add_Control_name,
+                    Control_Value = lineControl.insert_Control_Name,
                     Typ_Of_Outputs = lineControl.Typ_Of_Outputs_Out,
                     Text_Autoconnection = lineControl.Text_Autoconnection_Out,
                     Invert = lineControl.Invert_Out,
@@ -730,10 +730,10 @@ namespace DalreRel
                             }
                         }
 
-                        // The names from the list are passed first and the saved Control_Value
-                        // last, all through the same Add_Control_name setter. For a template this
-                        // last value is "".
-                        newLineControl.Add_Control_name = data.Control_Value;
+                        // The names from the list are added first; the saved Control_Value then
+                        // selects the chosen name through insert_Control_Name. For a template it
+                        // is "", which selects nothing.
+                        newLineControl.insert_Control_Name = data.Control_Value;
 
                         newLineControl.Typ_Of_Outputs_Out = data.Typ_Of_Outputs;
                         newLineControl.Text_Autoconnection_Out = data.Text_Autoconnection;
@@ -833,9 +833,9 @@ namespace DalreRel
                             newLineControl.Add_Control_name = Control_List_Loco[0][i];
                         }
 
-                        // As for outputs, the saved control name is passed after the full list of
-                        // names, and it is "" for a template.
-                        newLineControl.Add_Control_name = data.Control_Value;
+                        // As for outputs, the saved control name is selected after the full list
+                        // of names is added, and it is "" for a template.
+                        newLineControl.insert_Control_Name = data.Control_Value;
 
                         newLineControl.Typ_Of_Outputs_Out = data.Typ_Of_Outputs;
                         newLineControl.Text_Autoconnection_Out = data.Text_Autoconnection;
