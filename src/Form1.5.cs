@@ -278,7 +278,7 @@ namespace DalreRel
             else
             {
                 label_Loco_Connected.Text = "No Loco";
-                Label_Loco_Name.Text = "No Loco";
+                Label_Loco_Name.Text = "No loco connected";
             }
             //---
             if (Label_Game_ON_OFF.Text == "Game ON")
@@ -564,11 +564,12 @@ namespace DalreRel
                         //Nalaganje izbir v processor
                         if (Vpisi_vse_rocice == 0)
                         {
-                            // Only these three combo boxes are emptied before the names are added
+                            // The four control pickers are emptied before the names are added
                             // again.
                             comboBox_Analog_1.Items.Clear();
                             comboBox_In_1.Items.Clear();
                             comboBox_Output_1.Items.Clear();
+                            comboBox_Analog_O.Items.Clear();
                             for (int i = 0; i < Control_List_Loco.Length; i++)
                             {
                                 Control_List_Loco[i] = null;
