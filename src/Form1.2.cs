@@ -689,7 +689,7 @@ namespace DalreRel
 
             if (Label_Loco_Name.Text != "No loco connected")
             {
-                string relativePath = Path.GetDirectoryName(Application.ExecutablePath) + "\\Loco_Settings";
+                string relativePath = Path.GetDirectoryName(Application.ExecutablePath) + "/Loco_Settings";
                 if (!Directory.Exists(relativePath))
                 {
                     // Create the "Loco_Settings" subfolder if it doesn't exist
@@ -699,13 +699,13 @@ namespace DalreRel
 
                 // Any earlier file for this locomotive is deleted first, so the new file replaces
                 // it rather than merging with it.
-                if (File.Exists(relativePath + "\\" + Label_Loco_Name.Text + ".txt"))
+                if (File.Exists(relativePath + "/" + Label_Loco_Name.Text + ".txt"))
                 {
-                    File.Delete(relativePath + "\\" + Label_Loco_Name.Text + ".txt");
+                    File.Delete(relativePath + "/" + Label_Loco_Name.Text + ".txt");
                 }
 
                 // Write content to the file
-                using (StreamWriter writer = new StreamWriter(relativePath + "\\" + Label_Loco_Name.Text + ".txt"))
+                using (StreamWriter writer = new StreamWriter(relativePath + "/" + Label_Loco_Name.Text + ".txt"))
                 {
                     // Analog_Inputs_Sets
                     for (int i = 0; i < Analog_Inputs_Sets.GetLength(0); i++)

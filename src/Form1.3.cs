@@ -402,7 +402,7 @@ namespace DalreRel
                     if (GSMR_netwrok_Label.Text != "No network!")
                     {
                         using (System.Media.SoundPlayer player =
-                       new System.Media.SoundPlayer("Sounds\\" + "Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
+                       new System.Media.SoundPlayer("Sounds/" + "Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
                         {
                             player.Play();
                         }
@@ -428,7 +428,7 @@ namespace DalreRel
                     if (GSMR_netwrok_Label.Text != "No network!")
                     {
                         using (System.Media.SoundPlayer player =
-                       new System.Media.SoundPlayer("Sounds\\" + "Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
+                       new System.Media.SoundPlayer("Sounds/" + "Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
                         {
                             player.Play();
                         }
@@ -453,7 +453,7 @@ namespace DalreRel
                     if (GSMR_netwrok_Label.Text != "No network!")
                     {
                         using (System.Media.SoundPlayer player =
-                       new System.Media.SoundPlayer("Sounds\\" + "Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
+                       new System.Media.SoundPlayer("Sounds/" + "Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
                         {
                             player.Play();
                         }
@@ -526,7 +526,7 @@ namespace DalreRel
                 if (GSMR_netwrok_Label.Text != "No network!")
                 {
                     using (System.Media.SoundPlayer player =
-                    new System.Media.SoundPlayer("Sounds\\" + "Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
+                    new System.Media.SoundPlayer("Sounds/" + "Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
                     {
                         player.Play();
                     }

@@ -440,16 +440,16 @@ namespace DalreRel
                         }
                         //Zapis lokomotive Ime
                         string directorypath = Path.GetDirectoryName(Application.ExecutablePath);
-                        string path = directorypath + @"\Loco_Settings";
+                        string path = directorypath + "/Loco_Settings";
                         if (!Directory.Exists(path))
                         {
                             Directory.CreateDirectory(path);
                         }
-                        if (File.Exists(path + @"\" + Label_Loco_Name.Text + ".txt"))
+                        if (File.Exists(path + "/" + Label_Loco_Name.Text + ".txt"))
                         {
                             try
                             {
-                                using (StreamReader sw = new StreamReader(path + @"\" + Label_Loco_Name.Text + ".txt"))
+                                using (StreamReader sw = new StreamReader(path + "/" + Label_Loco_Name.Text + ".txt"))
                                 {
                                     //Digital_Inputs_Sets[0 - Analog In Port, 1 - Anlog In Name, 2 - Game Call Value]
                                     int f = 1;
@@ -548,7 +548,7 @@ namespace DalreRel
                             }
                         }
                         string directorypath2 = Path.GetDirectoryName(Application.ExecutablePath);
-                        string path2 = directorypath2 + @"\Display_Settings";
+                        string path2 = directorypath2 + "/Display_Settings";
                         if (!Directory.Exists(path2))
                         {
                             Directory.CreateDirectory(path2);
@@ -855,7 +855,7 @@ namespace DalreRel
                 {
                     if (GSMR_netwrok_Label.Text != "No network!")
                     {
-                        using (SoundPlayer player = new SoundPlayer("Sounds\\Sound_GSMR_" + Volume_GSMR.Text + ".WAV")) { player.Play(); }
+                        using (SoundPlayer player = new SoundPlayer("Sounds/Sound_GSMR_" + Volume_GSMR.Text + ".WAV")) { player.Play(); }
                     }
                     // Sends frame type 2 with the time cut to "HH:MM", for example "07:05" from
                     // "07:05:42", followed by the dispatcher number and the message. The message

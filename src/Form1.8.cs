@@ -414,21 +414,21 @@ namespace DalreRel
                 }
 
                 // Setting "1" stores the level in Volume_GSMR and plays the matching file. For
-                // example, level "3" plays Sounds\Sound_GSMR_3.WAV relative to the working
+                // example, level "3" plays Sounds/Sound_GSMR_3.WAV relative to the working
                 // directory. Nothing plays while the network label reads "No network!".
                 if (SettingToDisplay == "1")
                 {
                     Volume_GSMR.Text = Volume;
                     if (GSMR_netwrok_Label.Text!= "No network!")
                     {
-                        using (System.Media.SoundPlayer player = new System.Media.SoundPlayer("Sounds\\Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
+                        using (System.Media.SoundPlayer player = new System.Media.SoundPlayer("Sounds/Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
                         {
                             player.Play();
                         }
                     }
 
                 }
-                using (System.Media.SoundPlayer player = new System.Media.SoundPlayer("Sounds\\Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
+                using (System.Media.SoundPlayer player = new System.Media.SoundPlayer("Sounds/Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
                 {
                     // Setting "2" shows the incoming-call button with Volume added to its caption.
                     // The player created around this block is not started.
@@ -441,7 +441,7 @@ namespace DalreRel
                 }
                 if (SettingToDisplay == "3")
                 {
-                    using (System.Media.SoundPlayer player = new System.Media.SoundPlayer("Sounds\\Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
+                    using (System.Media.SoundPlayer player = new System.Media.SoundPlayer("Sounds/Sound_GSMR_" + Volume_GSMR.Text + ".WAV"))
                     {
                         // Setting "3" carries the network state. Volume "100" marks no network and
                         // loops the sound at the current level; any other value is shown as the
