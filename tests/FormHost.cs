@@ -8,6 +8,7 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DalreRel;
 using DalreRel.Properties;
@@ -19,6 +20,16 @@ namespace DalreRel.Tests
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         public static string Dir => AppDomain.CurrentDomain.BaseDirectory;
+
+        static FormHost()
+        {
+            // Mono takes Application.ExecutablePath from the command line: make it the program's,
+            // beside the tests, so the program keeps its files and finds its shortcut there.
+            mono_runtime_set_main_args(1, new[] { Path.Combine(Dir, "DalreRel.exe") });
+        }
+
+        [DllImport("__Internal")]
+        static extern int mono_runtime_set_main_args(int argc, string[] argv);
 
         /// <summary>The stand-in simulator folder built beside the tests (it holds RailWorks64.exe).</summary>
         public static string SimulatorDir => Path.Combine(Dir, "Simulator");
