@@ -206,16 +206,10 @@ namespace DalreRel
 
 
                         string sourcePath = Application.StartupPath + "/RailWorks64 - Shortcut.lnk";
-                        string shortcutPath = folderBrowserDialog1.SelectedPath + "/testing.exe";
                         if (File.Exists(sourcePath))
                         {
-                            // Use the StreamWriter to modify the shortcut target
-                            using (StreamWriter writer = new StreamWriter(sourcePath, true))
-                            {
-                                writer.WriteLine("Path=" + shortcutPath);
-                            }
-
-                            Console.WriteLine("Shortcut target path changed successfully!");
+                            // The shortcut is retargeted to the simulator in the chosen folder.
+                            Spremeni_Bliznico_Railworks(folderBrowserDialog1.SelectedPath);
                         }
 
                         // Restarts so that the newly saved path is read at load, including the
@@ -795,8 +789,8 @@ namespace DalreRel
         }
 
         /// <summary>
-        /// Runs on MouseLeave, so the check happens when the pointer leaves the box rather than
-        /// when focus moves. Invalid text becomes "1", matching the default max of an unbound
+        /// Runs on MouseLeave and on Leave, so the check happens when the pointer leaves the box
+        /// and when focus moves. Invalid text becomes "1", matching the default max of an unbound
         /// input.
         /// </summary>
         private void In_Max_1_textBox_MouseLeave(object sender, EventArgs e)
@@ -822,7 +816,7 @@ namespace DalreRel
         }
 
         /// <summary>
-        /// Invalid output minimum text is replaced with "0" when the pointer leaves the box.
+        /// Invalid output minimum text is replaced with "0" when the pointer or focus leaves the box.
         /// </summary>
         private void Out_Min_1_textBox_MouseLeave(object sender, EventArgs e)
         {
@@ -844,7 +838,7 @@ namespace DalreRel
         }
 
         /// <summary>
-        /// Invalid output maximum text is replaced with "1" when the pointer leaves the box.
+        /// Invalid output maximum text is replaced with "1" when the pointer or focus leaves the box.
         /// </summary>
         private void Out_Max_1_textBox_MouseLeave(object sender, EventArgs e)
         {
@@ -908,9 +902,9 @@ namespace DalreRel
                         MessageBox.Show("You need to select COM port!");
                     }
                 }
-                catch (Exception)
+                catch (Exception f)
                 {
-
+                    MessageBox.Show(f.Message);
                 }
             }
             else

@@ -85,13 +85,13 @@ namespace DalreRel
 								{
 									// The multiplier stays 1 when the value box does not parse as
 									// a number, so the raw value is sent.
-									int slidervalnum = 1;
+									double slidervalnum = 1;
 									string Add_Num_to_Value = add_list_outputs.textBox_List_Out_Value_Value;
 									double result;
 
 									if (double.TryParse(Add_Num_to_Value, out result))
 									{
-										slidervalnum = Convert.ToInt32(Add_Num_to_Value);
+										slidervalnum = result;
 									}
 									// For example, value 12.4 with multiplier 10 sends n0.val=124;
 									// the product goes through ToString, so a fractional product
@@ -124,11 +124,12 @@ namespace DalreRel
 								}
 							}
 							// A Visible row shows the component only while the controller value
-							// equals the integer in the value box, and hides it otherwise.
+							// equals the integer in the value box, and hides it otherwise (also
+							// when the box holds no integer).
 							if (add_list_outputs.comboBox_List_Out_Nextion_Value == "Visible" && add_list_outputs.textBox_List_Out_Name_Value != "" && add_list_outputs.AddComboBoxValue != "" && add_list_outputs.textBox_List_Out_Value_Value != "")
 							{
 								string text_to_send = "";
-								if (value_to_send == Convert.ToInt32(add_list_outputs.textBox_List_Out_Value_Value))
+								if (int.TryParse(add_list_outputs.textBox_List_Out_Value_Value, out int visible_value) && value_to_send == visible_value)
 								{
 									text_to_send = "vis " + add_list_outputs.textBox_List_Out_Name_Value + ",1";
                                     add_list_outputs.label_List_Out_Send_Value = "Vis: 1";
@@ -142,13 +143,14 @@ namespace DalreRel
 								byte[] ends = new byte[] { 0xff, 0xff, 0xff };
 								serialPort2.Write(ends, 0, ends.Length);
 							}
-							// Page rows act only while Change_Page_Display_Once is 0. The first
-							// Page row sets it to 1 on either branch, so this method sends at most
-							// one page change until the flag is set back to 0.
+							// Page rows act only while Change_Page_Display_Once is 0. The Page
+							// row that sends sets it to 1, so this method sends at most one page
+							// change until the flag is set back to 0.
 							if (Change_Page_Display_Once == 0 && add_list_outputs.comboBox_List_Out_Nextion_Value == "Page")
 							{
 								// If the row's value text matches the connected loco label, that
-								// row's page name is shown. Any other loco falls back to page0.
+								// row's page name is shown. When no Page row matches the loco, the
+								// first one falls back to page0.
 								if (add_list_outputs.textBox_List_Out_Value_Value == label_Loco_Connected.Text)
 								{
 									string combined_outout1 = "page " + add_list_outputs.textBox_List_Out_Name_Value;
@@ -158,7 +160,7 @@ namespace DalreRel
 									serialPort2.Write(ends, 0, ends.Length);
                                     add_list_outputs.label_List_Out_Send_Value = "";
 								}
-								else
+								else if (!groupBox_Outputs_Middle_Display.Controls.OfType<List_Ouputs>().Any(row => row.comboBox_List_Out_Nextion_Value == "Page" && row.textBox_List_Out_Value_Value == label_Loco_Connected.Text))
 								{
 									Change_Page_Display_Once = 1;
 									string combined_outout1 = "page page0";
@@ -259,7 +261,7 @@ namespace DalreRel
                 }
                 catch (Exception f)
                 {
-
+                    MessageBox.Show(f.Message);
                 }
             }
             else
@@ -321,7 +323,7 @@ namespace DalreRel
                 }
                 catch (Exception f)
                 {
-                    
+                    MessageBox.Show(f.Message);
                 }
             }
             else
@@ -565,7 +567,7 @@ namespace DalreRel
 						int temp_Neutral_position_Analog2 = Convert.ToInt32(Control_List_Loco[2][Convert.ToInt32(Analog_Inputs_Sets[1, i])]);
 						// Normalize t to [0,1]
 						double t = Convert.ToInt32(lever_num_analog.Text) / 1000.0;
-						double negativeRange = Math.Abs(temp_Neutral_position_Analog); // e.g., 20 if temp_Neutral_position_Analog = -20
+						double negativeRange = -temp_Neutral_position_Analog; // e.g., 20 if temp_Neutral_position_Analog = -20
 						double positiveRange = temp_Neutral_position_Analog2; // e.g., 15
 
 						// Total span from temp_Neutral_position_Analog to Neutral_position_Analog
@@ -781,6 +783,7 @@ namespace DalreRel
 							serialPort5.BaudRate = 115200;
 							serialPort5.Open();
 							Preveri_Kaj_Vrne = "";
+							SerialDataIn_COM_PORTS = "";
 							// The probe sends two va0.val display commands, each followed by the
 							// three 0xFF bytes, and then a COM_TEST line. The same probe can
 							// therefore reach either kind of device.
@@ -1087,14 +1090,14 @@ namespace DalreRel
 		}
 
 		/// <summary>
-		/// Runs on the serial port's event thread. It stores whatever text has arrived in the
-		/// shared field and uses BeginInvoke to hand the parsing to the UI thread, where the scan
-		/// timer also runs.
+		/// Runs on the serial port's event thread. It uses BeginInvoke to hand whatever text has
+		/// arrived to the UI thread, where the scan timer also runs: there it is added to the reply
+		/// of the port being probed, so a reply that comes in several chunks is read whole.
 		/// </summary>
 		private void serialPort5_DataReceived(object sender, SerialDataReceivedEventArgs e)
 		{
-			SerialDataIn_COM_PORTS = serialPort5.ReadExisting();
-			this.BeginInvoke(new EventHandler(Processdata_5));
+			string data = serialPort5.ReadExisting();
+			this.BeginInvoke(new EventHandler((s, a) => { SerialDataIn_COM_PORTS += data; Processdata_5(s, a); }));
 		}
 
 		/// <summary>

@@ -96,10 +96,9 @@ namespace DalreRel
                             // game-off branch sets it to "1".
                             Outputs_Outputs_Users_Controll.Frezze_Unfrize_Button = "0";
                             // With Only_Turn_On_Value_Out set to "false", the state is an exact
-                            // text match against the turn-on and turn-off values. A value 1
-                            // rounded to 1 prints "1" and matches "1", but it would not match
-                            // "1.0". If the value matches neither, no field is appended for this
-                            // output on this tick.
+                            // text match against the turn-on value. A value 1 rounded to 1 prints
+                            // "1" and matches "1", but it would not match "1.0". Any other value
+                            // sends "::0", so every output adds exactly one field.
                             if (Outputs_Outputs_Users_Controll.Only_Turn_On_Value_Out == "false")
                             {
                                 // ToString uses the current culture, so on a system that uses a
@@ -110,7 +109,7 @@ namespace DalreRel
                                     supervisor += "::1";
                                     Outputs_Outputs_Users_Controll.Output_Text = "1";
                                 }
-                                if (values_from_train.ToString() == Outputs_Outputs_Users_Controll.Turn_Off_Out)
+                                else
                                 {
                                     supervisor += "::0";
                                     Outputs_Outputs_Users_Controll.Output_Text = "0";
@@ -567,11 +566,12 @@ namespace DalreRel
         /// <summary>
         /// Keeps the level's maximum strictly above its minimum when focus leaves the box. Example:
         /// with minimum 10 and maximum 8, the maximum is rewritten to 11. The values are parsed as
-        /// short, so they must fit the range -32768 to 32767.
+        /// short; text that is not a whole number from -32768 to 32767, such as an empty box or
+        /// "3.5", leaves both boxes as they are.
         /// </summary>
         private void Lev_1_Max_text_Leave(object sender, EventArgs e)
         {
-            if(short.Parse(Lev_1_Max_text.Text) <= short.Parse(Lev_1_Min_text.Text))
+            if(short.TryParse(Lev_1_Max_text.Text, out short max) && short.TryParse(Lev_1_Min_text.Text, out short min) && max <= min)
             {
                 int temp_num = Convert.ToInt32(Lev_1_Min_text.Text) + 1;
                 Lev_1_Max_text.Text = string.Format("{0}", temp_num);
@@ -583,7 +583,7 @@ namespace DalreRel
         /// </summary>
         private void Lev_2_Max_text_Leave(object sender, EventArgs e)
         {
-            if (short.Parse(Lev_2_Max_text.Text) <= short.Parse(Lev_2_Min_text.Text))
+            if (short.TryParse(Lev_2_Max_text.Text, out short max) && short.TryParse(Lev_2_Min_text.Text, out short min) && max <= min)
             {
                 int temp_num = Convert.ToInt32(Lev_2_Min_text.Text) + 1;
                 Lev_2_Max_text.Text = string.Format("{0}", temp_num);
@@ -595,7 +595,7 @@ namespace DalreRel
         /// </summary>
         private void Lev_3_Max_text_Leave(object sender, EventArgs e)
         {
-            if (short.Parse(Lev_3_Max_text.Text) <= short.Parse(Lev_3_Min_text.Text))
+            if (short.TryParse(Lev_3_Max_text.Text, out short max) && short.TryParse(Lev_3_Min_text.Text, out short min) && max <= min)
             {
                 int temp_num = Convert.ToInt32(Lev_3_Min_text.Text) + 1;
                 Lev_3_Max_text.Text = string.Format("{0}", temp_num);
@@ -607,7 +607,7 @@ namespace DalreRel
         /// </summary>
         private void Lev_4_Max_text_Leave(object sender, EventArgs e)
         {
-            if (short.Parse(Lev_4_Max_text.Text) <= short.Parse(Lev_4_Min_text.Text))
+            if (short.TryParse(Lev_4_Max_text.Text, out short max) && short.TryParse(Lev_4_Min_text.Text, out short min) && max <= min)
             {
                 int temp_num = Convert.ToInt32(Lev_4_Min_text.Text) + 1;
                 Lev_4_Max_text.Text = string.Format("{0}", temp_num);
@@ -619,7 +619,7 @@ namespace DalreRel
         /// </summary>
         private void Lev_5_Max_text_Leave(object sender, EventArgs e)
         {
-            if (short.Parse(Lev_5_Max_text.Text) <= short.Parse(Lev_5_Min_text.Text))
+            if (short.TryParse(Lev_5_Max_text.Text, out short max) && short.TryParse(Lev_5_Min_text.Text, out short min) && max <= min)
             {
                 int temp_num = Convert.ToInt32(Lev_5_Min_text.Text) + 1;
                 Lev_5_Max_text.Text = string.Format("{0}", temp_num);
@@ -632,7 +632,7 @@ namespace DalreRel
         /// </summary>
         private void Lev_1_Min_text_Leave(object sender, EventArgs e)
         {
-            if (short.Parse(Lev_1_Max_text.Text) <= short.Parse(Lev_1_Min_text.Text))
+            if (short.TryParse(Lev_1_Max_text.Text, out short max) && short.TryParse(Lev_1_Min_text.Text, out short min) && max <= min)
             {
                 int temp_num = Convert.ToInt32(Lev_1_Min_text.Text) + 1;
                 Lev_1_Max_text.Text = string.Format("{0}", temp_num);
@@ -644,7 +644,7 @@ namespace DalreRel
         /// </summary>
         private void Lev_2_Min_text_Leave(object sender, EventArgs e)
         {
-            if (short.Parse(Lev_2_Max_text.Text) <= short.Parse(Lev_2_Min_text.Text))
+            if (short.TryParse(Lev_2_Max_text.Text, out short max) && short.TryParse(Lev_2_Min_text.Text, out short min) && max <= min)
             {
                 int temp_num = Convert.ToInt32(Lev_2_Min_text.Text) + 1;
                 Lev_2_Max_text.Text = string.Format("{0}", temp_num);
@@ -656,7 +656,7 @@ namespace DalreRel
         /// </summary>
         private void Lev_3_Min_text_Leave(object sender, EventArgs e)
         {
-            if (short.Parse(Lev_3_Max_text.Text) <= short.Parse(Lev_3_Min_text.Text))
+            if (short.TryParse(Lev_3_Max_text.Text, out short max) && short.TryParse(Lev_3_Min_text.Text, out short min) && max <= min)
             {
                 int temp_num = Convert.ToInt32(Lev_3_Min_text.Text) + 1;
                 Lev_3_Max_text.Text = string.Format("{0}", temp_num);

@@ -53,9 +53,9 @@ namespace DalreRel
                 {
                     if (Connect_GSMR.Text == "Disconnect")
                     {
-                        // Controller 249 is floored to a whole number and sent only when it
-                        // differs from sprememba_GSRM_signala, the last value written.
-                        double brzina = Math.Floor(GetControllerValue(Convert.ToInt32(249), 0));
+                        // Controller 249, without its sign, is floored to a whole number and sent
+                        // only when it differs from sprememba_GSRM_signala, the last value written.
+                        double brzina = Math.Floor(Math.Abs(GetControllerValue(Convert.ToInt32(249), 0)));
                         if (Convert.ToInt32(brzina) != sprememba_GSRM_signala)
                         {
                             int Prva_Cifra = 0;
@@ -183,10 +183,11 @@ namespace DalreRel
                     }
                 }
             }
-            // The saved port has vanished, or no ports are listed at all. The connection is marked
-            // closed and the saved port is cleared to "0".
+            // The saved port has vanished, or no ports are listed at all. The port is closed, the
+            // connection is marked closed and the saved port is cleared to "0".
             if (Ports_num_GSMR != 1)
             {
+                try { serialPort4.Close(); } catch (Exception) { }
                 Connect_GSMR.Text = "Connect";
                 Label_Com_Port_GSMR.Text = "0";
             }
@@ -881,7 +882,7 @@ namespace DalreRel
         {
             // Keeps the maximum above the minimum. With a minimum of 10 and a maximum of 8, the
             // maximum becomes 11. Equal values are also raised.
-            if (short.Parse(Lev_4_Max_text.Text) <= short.Parse(Lev_4_Min_text.Text))
+            if (short.TryParse(Lev_4_Max_text.Text, out short max) && short.TryParse(Lev_4_Min_text.Text, out short min) && max <= min)
             {
                 int temp1 = Convert.ToInt32(Lev_4_Min_text.Text) + 1;
 
@@ -989,12 +990,12 @@ namespace DalreRel
                         {
                             // The row's value field sets a multiplier and defaults to 1. A value
                             // of 12 with the field set to "10" sends name.val=120.
-                            int Base_Resolution = 1;
+                            double Base_Resolution = 1;
                             string text = controlName.textBox_List_Out_Value_Value;
                             double djas;
                             if (double.TryParse(text, out djas) == true)
                             {
-                                Base_Resolution = Convert.ToInt32(text);
+                                Base_Resolution = djas;
                             }
                             string got_send_rigth_com = controlName.textBox_List_Out_Name_Value + ".val=" + (Value237 * Base_Resolution).ToString();
                             serialPort3.Write(got_send_rigth_com);
@@ -1033,8 +1034,9 @@ namespace DalreRel
                         {
                             string got_send_rigth_com = "";
                             // Shows the element when the value equals the number in the field and
-                            // hides it otherwise. Both cases send a command on every tick.
-                            if (Value237 == Convert.ToInt32(controlName.textBox_List_Out_Value_Value))
+                            // hides it otherwise (also when the field holds no integer). Both cases
+                            // send a command on every tick.
+                            if (int.TryParse(controlName.textBox_List_Out_Value_Value, out int Visible_Value) && Value237 == Visible_Value)
                             {
                                 got_send_rigth_com = "vis " + controlName.textBox_List_Out_Name_Value + ",1";
                                 controlName.label_List_Out_Send_Value = "Vis: 1";
@@ -1048,10 +1050,10 @@ namespace DalreRel
                             //Vrinemo Bait na konec
                             serialPort3.Write(new byte[] { 0xFF, 0xFF, 0xFF }, 0, 3);
                         }
-                        // Only the first page row reached sends a page command. Its own page is
-                        // sent if its value matches the connected loco's name, otherwise "page
-                        // page0" is sent. Either way the flag is then set to 1, which blocks later
-                        // rows and later ticks.
+                        // Only one page row sends a page command: the one whose value matches the
+                        // connected loco's name, or, when none matches, the first one, which sends
+                        // "page page0". The flag is then set to 1, which blocks later rows and
+                        // later ticks.
                         if (Change_Page_Side_Display_Once == 0 && controlName.comboBox_List_Out_Nextion_Value == "Page")
                         {
                             if (controlName.textBox_List_Out_Value_Value == label_Loco_Connected.Text)
@@ -1063,7 +1065,7 @@ namespace DalreRel
                                 serialPort3.Write(new byte[] { 0xFF, 0xFF, 0xFF }, 0, 3);
                                 controlName.label_List_Out_Send_Value = "";
                             }
-                            else
+                            else if (!groupBox_Outputs_Side_Display.Controls.OfType<List_Ouputs>().Any(row => row.comboBox_List_Out_Nextion_Value == "Page" && row.textBox_List_Out_Value_Value == label_Loco_Connected.Text))
                             {
                                 Change_Page_Side_Display_Once = 1;
                                 serialPort3.Write("page page0");

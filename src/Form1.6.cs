@@ -329,6 +329,7 @@ namespace DalreRel
 					var lineDataList_Set_Out = (List<LineData>)serializer_Set_Out.Deserialize(stream_Set_Out);
 					// Existing rows are cleared only after the file has been deserialized, so a
 					// file that fails to parse throws before the group is changed.
+					foreach (Control row in groupBox_Outputs_Middle_Display.Controls.Cast<Control>().ToList()) row.Dispose();
 					groupBox_Outputs_Middle_Display.Controls.Clear();
 					foreach (LineData line in lineDataList_Set_Out)
 					{
@@ -338,7 +339,7 @@ namespace DalreRel
 						var loadLine = new List_Ouputs();
 						groupBox_Outputs_Middle_Display.Controls.Add(loadLine);
 
-						int length = Control_List_Loco[0].Length;
+						int length = Control_List_Loco[0]?.Length ?? 0;
 						for (int i = 0; i < length; i++)
 						{
 							loadLine.AddComboBoxValue = Control_List_Loco[0][i];
@@ -370,7 +371,7 @@ namespace DalreRel
 									string[] values = auto_connect.Split(',');
 									foreach (string value in values)
 									{
-										for (int X = 0; X < Control_List_Loco[0].Length; X++)
+										for (int X = 0; X < (Control_List_Loco[0]?.Length ?? 0); X++)
 										{
 											if (Control_List_Loco[0][X] == value)
 											{
@@ -408,13 +409,14 @@ namespace DalreRel
 					var lineDataList_Set_In = (List<LineData_In>)serializer_Set_In.Deserialize(stream_Set_In);
 					// As with outputs, the input rows are cleared only once the input file has
 					// parsed.
+					foreach (Control row in groupBox_Inputs_Middle_Display.Controls.Cast<Control>().ToList()) row.Dispose();
 					groupBox_Inputs_Middle_Display.Controls.Clear();
 					foreach (LineData_In line in lineDataList_Set_In)
 					{
 						var loadLine = new List_Inputs();
 						groupBox_Inputs_Middle_Display.Controls.Add(loadLine);
 
-						int length = Control_List_Loco[0].Length;
+						int length = Control_List_Loco[0]?.Length ?? 0;
 						for (int i = 0; i < length; i++)
 						{
 							loadLine.AddComboBoxValue = Control_List_Loco[0][i];
@@ -439,7 +441,7 @@ namespace DalreRel
 									string[] values = auto_connect.Split(',');
 									foreach (string value in values)
 									{
-										for (int X = 0; X < Control_List_Loco[0].Length; X++)
+										for (int X = 0; X < (Control_List_Loco[0]?.Length ?? 0); X++)
 										{
 											if (Control_List_Loco[0][X] == value)
 											{
@@ -483,13 +485,14 @@ namespace DalreRel
 				using (var stream_Set_Out = new FileStream(filePath_Set_Out, FileMode.Open))
 				{
 					var lineDataList_Set_Out = (List<LineData>)serializer_Set_Out.Deserialize(stream_Set_Out);
+					foreach (Control row in groupBox_Outputs_Side_Display.Controls.Cast<Control>().ToList()) row.Dispose();
 					groupBox_Outputs_Side_Display.Controls.Clear();
 					foreach (LineData line in lineDataList_Set_Out)
 					{
 						var loadLine = new List_Ouputs();
 						groupBox_Outputs_Side_Display.Controls.Add(loadLine);
 
-						int length = Control_List_Loco[0].Length;
+						int length = Control_List_Loco[0]?.Length ?? 0;
 						for (int i = 0; i < length; i++)
 						{
 							loadLine.AddComboBoxValue = Control_List_Loco[0][i];
@@ -517,7 +520,7 @@ namespace DalreRel
 									string[] values = auto_connect.Split(',');
 									foreach (string value in values)
 									{
-										for (int X = 0; X < Control_List_Loco[0].Length; X++)
+										for (int X = 0; X < (Control_List_Loco[0]?.Length ?? 0); X++)
 										{
 											if (Control_List_Loco[0][X] == value)
 											{
@@ -553,13 +556,14 @@ namespace DalreRel
 				using (var stream_Set_In = new FileStream(filePath_Set_In, FileMode.Open))
 				{
 					var lineDataList_Set_In = (List<LineData_In>)serializer_Set_In.Deserialize(stream_Set_In);
+					foreach (Control row in groupBox_Inputs_Side_Display.Controls.Cast<Control>().ToList()) row.Dispose();
 					groupBox_Inputs_Side_Display.Controls.Clear();
 					foreach (LineData_In line in lineDataList_Set_In)
 					{
 						var loadLine = new List_Inputs();
 						groupBox_Inputs_Side_Display.Controls.Add(loadLine);
 
-						int length = Control_List_Loco[0].Length;
+						int length = Control_List_Loco[0]?.Length ?? 0;
 						for (int i = 0; i < length; i++)
 						{
 							loadLine.AddComboBoxValue = Control_List_Loco[0][i];
@@ -584,7 +588,7 @@ namespace DalreRel
 									string[] values = auto_connect.Split(',');
 									foreach (string value in values)
 									{
-										for (int X = 0; X < Control_List_Loco[0].Length; X++)
+										for (int X = 0; X < (Control_List_Loco[0]?.Length ?? 0); X++)
 										{
 											if (Control_List_Loco[0][X] == value)
 											{
@@ -850,13 +854,11 @@ namespace DalreRel
 				var newLine = new List_Ouputs();
 				groupBox_Outputs_Side_Display.Controls.Add(newLine);
 
-				foreach (List_Ouputs line in groupBox_Outputs_Side_Display.Controls.OfType<List_Ouputs>())
+				// Only the new row gets the names; the rows already there have them.
+				int length = Control_List_Loco[0]?.Length ?? 0;
+				for (int i = 0; i < length; i++)
 				{
-					int length = Control_List_Loco[0]?.Length ?? 0;
-					for (int i = 0; i < length; i++)
-					{
-						line.AddComboBoxValue = Control_List_Loco[0][i];
-					}
+					newLine.AddComboBoxValue = Control_List_Loco[0][i];
 				}
 
 				RepositionLineControls_Side_Output();
@@ -866,13 +868,10 @@ namespace DalreRel
 				var newLine = new List_Inputs();
 				groupBox_Inputs_Side_Display.Controls.Add(newLine);
 
-				foreach (List_Inputs line in groupBox_Inputs_Side_Display.Controls.OfType<List_Inputs>())
+				int length = Control_List_Loco[0]?.Length ?? 0;
+				for (int i = 0; i < length; i++)
 				{
-					int length = Control_List_Loco[0]?.Length ?? 0;
-					for (int i = 0; i < length; i++)
-					{
-						line.AddComboBoxValue = Control_List_Loco[0][i];
-					}
+					newLine.AddComboBoxValue = Control_List_Loco[0][i];
 				}
 
 				RepositionLineControls_Side_Input();

@@ -707,6 +707,7 @@ namespace DalreRel
                     var loadedData = (List<LineData_Output_XML>)serializer.Deserialize(stream);
 
                     // Clear existing controls
+                    foreach (Control row in groupBox_Outputs_IO.Controls.Cast<Control>().ToList()) row.Dispose();
                     groupBox_Outputs_IO.Controls.Clear();
 
                     // Recreate controls and restore their state
@@ -816,6 +817,7 @@ namespace DalreRel
                     var loadedData = (List<LineData_Input_XML>)serializer.Deserialize(stream);
 
                     // Clear existing controls
+                    foreach (Control row in groupBox_Inputs_IO.Controls.Cast<Control>().ToList()) row.Dispose();
                     groupBox_Inputs_IO.Controls.Clear();
 
                     // Recreate controls and restore their state
@@ -935,10 +937,9 @@ namespace DalreRel
         private void Lev_5_Min_text_Leave(object sender, EventArgs e)
         {
             // When focus leaves the lever 5 minimum box, a maximum at or below the minimum is
-            // raised to minimum + 1; for example, min 400 and max 350 give max 401. Int16.Parse
-            // throws FormatException on empty or non-numeric text and OverflowException outside
-            // -32768 to 32767.
-            if (Int16.Parse(Lev_5_Max_text.Text) <= Int16.Parse(Lev_5_Min_text.Text))
+            // raised to minimum + 1; for example, min 400 and max 350 give max 401. Empty or
+            // non-numeric text, or a number outside -32768 to 32767, changes nothing.
+            if (Int16.TryParse(Lev_5_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_5_Min_text.Text, out Int16 min) && max <= min)
             {
                 int numValue =  Convert.ToInt32(Lev_5_Min_text.Text);
                 numValue = numValue + 1;
@@ -953,7 +954,7 @@ namespace DalreRel
             // the maximum is lifted to minimum + 1 when needed. With a reading of 620 and a stored
             // max of 600, the min becomes 620 and the max 621.
             Lev_1_Min_text.Text = Lever_1_label2.Text;
-            if (Int16.Parse(Lev_1_Max_text.Text) <= Int16.Parse(Lev_1_Min_text.Text))
+            if (Int16.TryParse(Lev_1_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_1_Min_text.Text, out Int16 min) && max <= min)
             {
                 int numValue = Convert.ToInt32(Lev_1_Min_text.Text);
                 numValue = numValue + 1;
@@ -965,7 +966,7 @@ namespace DalreRel
         {
             // Same as the lever 1 minimum button, using Lever_2_label2 and the lever 2 boxes.
             Lev_2_Min_text.Text = Lever_2_label2.Text;
-            if (Int16.Parse(Lev_2_Max_text.Text) <= Int16.Parse(Lev_2_Min_text.Text))
+            if (Int16.TryParse(Lev_2_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_2_Min_text.Text, out Int16 min) && max <= min)
             {
                 int numValue = Convert.ToInt32(Lev_2_Min_text.Text);
                 numValue = numValue + 1;
@@ -977,7 +978,7 @@ namespace DalreRel
         {
             // Same as the lever 1 minimum button, using Lever_3_label2 and the lever 3 boxes.
             Lev_3_Min_text.Text = Lever_3_label2.Text;
-            if (Int16.Parse(Lev_3_Max_text.Text) <= Int16.Parse(Lev_3_Min_text.Text))
+            if (Int16.TryParse(Lev_3_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_3_Min_text.Text, out Int16 min) && max <= min)
             {
                 int numValue = Convert.ToInt32(Lev_3_Min_text.Text);
                 numValue = numValue + 1;
@@ -989,7 +990,7 @@ namespace DalreRel
         {
             // Same as the lever 1 minimum button, using Lever_4_label2 and the lever 4 boxes.
             Lev_4_Min_text.Text = Lever_4_label2.Text;
-            if (Int16.Parse(Lev_4_Max_text.Text) <= Int16.Parse(Lev_4_Min_text.Text))
+            if (Int16.TryParse(Lev_4_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_4_Min_text.Text, out Int16 min) && max <= min)
             {
                 int numValue = Convert.ToInt32(Lev_4_Min_text.Text);
                 numValue = numValue + 1;
@@ -1002,7 +1003,7 @@ namespace DalreRel
             // Same as the lever 1 minimum button, using Lever_5_label2 and the lever 5 boxes; this
             // repeats the check in Lev_5_Min_text_Leave.
             Lev_5_Min_text.Text = Lever_5_label2.Text;
-            if (Int16.Parse(Lev_5_Max_text.Text) <= Int16.Parse(Lev_5_Min_text.Text))
+            if (Int16.TryParse(Lev_5_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_5_Min_text.Text, out Int16 min) && max <= min)
             {
                 int numValue = Convert.ToInt32(Lev_5_Min_text.Text);
                 numValue = numValue + 1;
@@ -1016,7 +1017,7 @@ namespace DalreRel
             // it is replaced by minimum + 1, so with min 500 and a reading of 480 the max becomes
             // 501, and the range never ends up with max at or below min.
             Lev_1_Max_text.Text = Lever_1_label2.Text;
-            if (Int16.Parse(Lev_1_Max_text.Text) <= Int16.Parse(Lev_1_Min_text.Text))
+            if (Int16.TryParse(Lev_1_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_1_Min_text.Text, out Int16 min) && max <= min)
             {
                 int numValue = Convert.ToInt32(Lev_1_Min_text.Text);
                 numValue = numValue + 1;
@@ -1028,7 +1029,7 @@ namespace DalreRel
         {
             // Same as the lever 1 maximum button, using Lever_2_label2 and the lever 2 boxes.
             Lev_2_Max_text.Text = Lever_2_label2.Text;
-            if (Int16.Parse(Lev_2_Max_text.Text) <= Int16.Parse(Lev_2_Min_text.Text))
+            if (Int16.TryParse(Lev_2_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_2_Min_text.Text, out Int16 min) && max <= min)
             {
                 int numValue = Convert.ToInt32(Lev_2_Min_text.Text);
                 numValue = numValue + 1;
@@ -1040,7 +1041,7 @@ namespace DalreRel
         {
             // Same as the lever 1 maximum button, using Lever_3_label2 and the lever 3 boxes.
             Lev_3_Max_text.Text = Lever_3_label2.Text;
-            if (Int16.Parse(Lev_3_Max_text.Text) <= Int16.Parse(Lev_3_Min_text.Text))
+            if (Int16.TryParse(Lev_3_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_3_Min_text.Text, out Int16 min) && max <= min)
             {
                 int numValue = Convert.ToInt32(Lev_3_Min_text.Text);
                 numValue = numValue + 1;
@@ -1052,7 +1053,7 @@ namespace DalreRel
         {
             // Same as the lever 1 maximum button, using Lever_4_label2 and the lever 4 boxes.
             Lev_4_Max_text.Text = Lever_4_label2.Text;
-            if (Int16.Parse(Lev_4_Max_text.Text) <= Int16.Parse(Lev_4_Min_text.Text))
+            if (Int16.TryParse(Lev_4_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_4_Min_text.Text, out Int16 min) && max <= min)
             {
                 int numValue = Convert.ToInt32(Lev_4_Min_text.Text);
                 numValue = numValue + 1;
@@ -1064,7 +1065,7 @@ namespace DalreRel
         {
             // Same as the lever 1 maximum button, using Lever_5_label2 and the lever 5 boxes.
             Lev_5_Max_text.Text = Lever_5_label2.Text;
-            if (Int16.Parse(Lev_5_Max_text.Text) <= Int16.Parse(Lev_5_Min_text.Text))
+            if (Int16.TryParse(Lev_5_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_5_Min_text.Text, out Int16 min) && max <= min)
             {
                 int numValue = Convert.ToInt32(Lev_5_Min_text.Text);
                 numValue = numValue + 1;

@@ -1,8 +1,8 @@
 /*
  * Bridges four serial links (the input/output board, two display ports and the radio panel) to
  * simulator controls and to the form's labels, buttons and sounds. Each DataReceived handler runs
- * on a serial worker thread, stores the raw text in a shared field and uses BeginInvoke so the
- * matching Processdata method runs later on the UI thread. There the text is split on "::" and
+ * on a serial worker thread, reads the raw text and uses BeginInvoke to store it in its field and
+ * run the matching Processdata method on the UI thread. There the text is split on "::" and
  * passed to SetControllerValue, shown in labels, or used to pick a sound. The I/O board line is
  * matched by position onto the Inputs_Inputs rows in groupBox_Inputs_IO. The two display ports
  * either drive List_Inputs rows or, with checkBox_Table_Console ticked, are read as positional
@@ -42,8 +42,8 @@ namespace DalreRel
                             serialPort_IO.BaudRate = 115200;
                             serialPort_IO.Open();
                             // The caption, port label and timer change only after Open succeeds.
-                            // If Open throws, the empty catch leaves the button at "Connect" and
-                            // shows no message.
+                            // If Open throws, the catch leaves the button at "Connect" and shows
+                            // the error.
                             Connect_Input_Outputs.Text = "Disconnect";
                             Label_Com_Port_Main.Text = comboBox_Inputs_outputs_COM.Text;
                             Timer_IO_Posiljanje.Enabled = true;
@@ -54,7 +54,7 @@ namespace DalreRel
                         }
                     }
                 }
-                catch (Exception) { }
+                catch (Exception f) { MessageBox.Show(f.Message); }
             }
             else
             {
@@ -72,12 +72,13 @@ namespace DalreRel
         }
         private void serialPort3_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-                // ReadExisting returns whatever is buffered at that moment. Processdata_3 reads
-                // SerialDataIn_3 only when it runs, so it sees the text stored last.
-                SerialDataIn_3 = serialPort3.ReadExisting();
+                // ReadExisting returns whatever is buffered at that moment. Each chunk is stored
+                // in SerialDataIn_3 on the UI thread right before Processdata_3 parses it, so a
+                // later chunk never overwrites one that is still waiting.
+                string data = serialPort3.ReadExisting();
                 // BeginInvoke queues the parsing on the UI thread and returns at once, so the
                 // worker thread never touches form controls.
-                this.BeginInvoke(new EventHandler(Processdata_3));
+                this.BeginInvoke(new EventHandler((s, a) => { SerialDataIn_3 = data; Processdata_3(s, a); }));
         }
         /// <summary>
         /// Has two modes chosen by checkBox_Table_Console. Unchecked, a "name::value" message
@@ -104,9 +105,9 @@ namespace DalreRel
                         // name does not match are left untouched.
                         if (Amount_List_Inputs.textBox_List_In_Name_Value == parts[0] && Label_Game_ON_OFF.Text == "Game ON")
                         {
-                            // A value that is not an integer sends nothing and marks the row
-                            // "PROBLEM!!!" instead.
-                            if (int.TryParse(parts[1], out int x))
+                            // A value that is not an integer, or no value at all, sends nothing
+                            // and marks the row "PROBLEM!!!" instead.
+                            if (parts.Length > 1 && int.TryParse(parts[1], out int x))
                             {
                                 SetControllerValue(Control_number, Convert.ToInt32(parts[1]));
                                 Amount_List_Inputs.label_List_In_Send_Value = "To game:" + parts[1];
@@ -336,10 +337,10 @@ namespace DalreRel
         }
         private void serialPort4_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            // Same hand-off as the side display: the buffered text goes to SerialDataIn_4 and
-            // Processdata_4 runs on the UI thread.
-            SerialDataIn_4 = serialPort4.ReadExisting();
-            this.BeginInvoke(new EventHandler(Processdata_4));
+            // Same hand-off as the side display: the buffered text goes to SerialDataIn_4 on the
+            // UI thread, where Processdata_4 runs.
+            string data = serialPort4.ReadExisting();
+            this.BeginInvoke(new EventHandler((s, a) => { SerialDataIn_4 = data; Processdata_4(s, a); }));
 
         }
         /// <summary>
@@ -577,10 +578,10 @@ namespace DalreRel
         private void serialPort2_DataReceived_1(object sender, SerialDataReceivedEventArgs e)
         {
 
-            // Buffered text from the middle display goes to SerialDataIn_2, and Processdata_2 runs
-            // later on the UI thread.
-            SerialDataIn_2 = serialPort2.ReadExisting();
-            this.BeginInvoke(new EventHandler(Processdata_2));
+            // Buffered text from the middle display goes to SerialDataIn_2 later on the UI thread,
+            // where Processdata_2 runs.
+            string data = serialPort2.ReadExisting();
+            this.BeginInvoke(new EventHandler((s, a) => { SerialDataIn_2 = data; Processdata_2(s, a); }));
            
         }
         /// <summary>
@@ -603,7 +604,7 @@ namespace DalreRel
                         int Control_number = Convert.ToInt32(Amount_List_Inputs.AddComboBoxValue);
                         if (Amount_List_Inputs.textBox_List_In_Name_Value == parts[0] && Label_Game_ON_OFF.Text == "Game ON")
                         {
-                            if (int.TryParse(parts[1], out int x))
+                            if (parts.Length > 1 && int.TryParse(parts[1], out int x))
                             {
                                 SetControllerValue(Control_number, Convert.ToInt32(parts[1]));
                                 Amount_List_Inputs.label_List_In_Send_Value = "To game:" + parts[1];
@@ -794,8 +795,8 @@ namespace DalreRel
             
                 // ReadLine blocks this worker thread until the port's NewLine arrives, so each
                 // processed frame is one whole line, unlike the ReadExisting ports.
-                SerialDataIn = serialPort_IO.ReadLine();
-                this.BeginInvoke(new EventHandler(Processdata_serialPort1));
+                string data = serialPort_IO.ReadLine();
+                this.BeginInvoke(new EventHandler((s, a) => { SerialDataIn = data; Processdata_serialPort1(s, a); }));
            
         }
         /// <summary>
@@ -808,9 +809,12 @@ namespace DalreRel
             if (checkBox_Table_Console.Checked==false)
             {
                 // Removing a trailing "::" stops it from adding an empty last field to the split.
+                // Such a line has no "+ " end field, so its last field is a value too.
+                int End_Fields = 1;
                 if (SerialDataIn.EndsWith("::"))
                 {
                     SerialDataIn = SerialDataIn.Remove(SerialDataIn.Length - 2);
+                    End_Fields = 0;
                 }
 
                 string[] InputsAndOutputsTable = SerialDataIn.Split(new string[] { "::" }, StringSplitOptions.None);
@@ -843,9 +847,10 @@ namespace DalreRel
                             Amount_outputs_inputs.Current_Control_Name ="Control not selected";
                         }
 
-                        // The last split field is never assigned. With "1::0::512::7", rows 0 to 2
-                        // get values and row 3 onward show "nothing more".
-                        if (i < InputsAndOutputsTable.Length - 1)
+                        // The last split field is the "+ " end and is never assigned. With
+                        // "1::0::512::+ ", rows 0 to 2 get values and row 3 onward show "nothing
+                        // more"; "1::0::512::" gives the same.
+                        if (i < InputsAndOutputsTable.Length - End_Fields)
                         {
                             Amount_outputs_inputs.Get_From_Board_Input = InputsAndOutputsTable[i];
                             // For "Digital On/Off", any raw value other than "0" counts as on, and
@@ -974,11 +979,11 @@ namespace DalreRel
 
                                     // Inside the range the scaling is linear. Min 100, Max 900 and
                                     // reading 500 give x = 400, y = 800 and z = floor(0.5 × 1000)
-                                    // = 500. With Invert_1 on, z is taken from 1000 instead.
+                                    // = 500. With Invert_2 on, z is taken from 1000 instead.
                                     double x = Convert.ToInt32(Amount_outputs_inputs.Analog_from_board) - Convert.ToInt32(Amount_outputs_inputs.Min_Analog_Value_Out);
                                     double y = Convert.ToInt32(Amount_outputs_inputs.Max_Analog_Value_Out) - Convert.ToInt32(Amount_outputs_inputs.Min_Analog_Value_Out);
                                     double z = 0;
-                                    if (Amount_outputs_inputs.Invert_1_Analog_Out == "false")
+                                    if (Amount_outputs_inputs.Invert_2_Analog_Out == "false")
                                     {
                                         z = Math.Floor((x / y) * 1000);
                                     }
@@ -995,14 +1000,14 @@ namespace DalreRel
                                 {
 
                                     // Rows 1 and 2 of Control_List_Loco give this control's
-                                    // limits. The score maps 0..1000 linearly from −|Max_Control|
+                                    // limits. The score maps 0..1000 linearly from Max_Control
                                     // to Min_Control; for example, Max −1 and Min 1 give −1 at 0,
                                     // (1 + 1) × 0.5 − 1 = 0 at 500, and 1 at 1000. Dividing by
                                     // 1000.0 keeps the fraction, where integer division would give
                                     // 0 for everything below 1000.
                                     int Max_Control = Convert.ToInt32(Control_List_Loco[1][Control_number]);
                                     int Min_Control = Convert.ToInt32(Control_List_Loco[2][Control_number]);
-                                    double score = (Math.Abs(Max_Control) + Min_Control) * (Convert.ToInt32(Amount_outputs_inputs.Analog_In_The_Game) / 1000.0) - Math.Abs(Max_Control);
+                                    double score = (Min_Control - Max_Control) * (Convert.ToInt32(Amount_outputs_inputs.Analog_In_The_Game) / 1000.0) + Max_Control;
                                     SetControllerValue(Control_number, (float)score);
 
                                     

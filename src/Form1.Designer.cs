@@ -3373,6 +3373,7 @@ namespace DalreRel
             this.In_Max_1_textBox.Text = "1";
             this.In_Max_1_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.In_Max_1_textBox_KeyPress);
             this.In_Max_1_textBox.MouseLeave += new System.EventHandler(this.In_Max_1_textBox_MouseLeave);
+            this.In_Max_1_textBox.Leave += new System.EventHandler(this.In_Max_1_textBox_MouseLeave);
             // 
             // checkBox_Max_Value_Digital_Outputs
             // 
@@ -3401,6 +3402,7 @@ namespace DalreRel
             this.Out_Min_1_textBox.Text = "0";
             this.Out_Min_1_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Out_Min_1_textBox_KeyPress);
             this.Out_Min_1_textBox.MouseLeave += new System.EventHandler(this.Out_Min_1_textBox_MouseLeave);
+            this.Out_Min_1_textBox.Leave += new System.EventHandler(this.Out_Min_1_textBox_MouseLeave);
             // 
             // Max_Out_1_Number
             // 
@@ -3420,6 +3422,7 @@ namespace DalreRel
             this.Out_Max_1_textBox.Text = "1";
             this.Out_Max_1_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Out_Max_1_textBox_KeyPress);
             this.Out_Max_1_textBox.MouseLeave += new System.EventHandler(this.Out_Max_1_textBox_MouseLeave);
+            this.Out_Max_1_textBox.Leave += new System.EventHandler(this.Out_Max_1_textBox_MouseLeave);
             // 
             // label3
             // 

@@ -197,9 +197,8 @@ namespace DalreRel
         int Preverjen_Port = 0;
 
         /// <summary>
-        /// Null until first assigned. If a SerialPort DataReceived handler writes it, the write
-        /// happens on a worker thread, and a reader on the UI thread has no ordering guarantee
-        /// about when it sees the new text.
+        /// Null until first assigned. The probed port's reply is gathered here on the UI thread:
+        /// emptied when the port is opened, and each chunk that arrives is added to it.
         /// </summary>
         string SerialDataIn_COM_PORTS;
 

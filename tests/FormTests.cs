@@ -92,6 +92,12 @@ namespace DalreRel.Tests
             form.Raise("Lev_5_Min_text_Leave");
             Assert.Equal("401", form.Get<TextBox>("Lev_5_Max_text").Text);
 
+            form.Get<TextBox>("Lev_1_Max_text").Text = "";    // a cleared box
+            form.Raise("Lev_1_Max_text_Leave");
+            form.Get<TextBox>("Lev_4_Min_text").Text = "3.5"; // the key filter lets a dot through
+            form.Raise("Lev_4_Min_text_Leave");
+            Assert.Equal("3.5", form.Get<TextBox>("Lev_4_Min_text").Text);
+
             form.Get<CheckBox>("checkBox_Invert_Out_2").Checked = true;
             form.Get<CheckBox>("checkBox_Input_30").Checked = true;
             form.Press("Lev_Save_Settings");

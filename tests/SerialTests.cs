@@ -82,6 +82,11 @@ namespace DalreRel.Tests
             var output = (Outputs_Outputs)AddRow(form, "button_Outputs_IO", "button_Add_IO", "groupBox_Outputs_IO");
             output.Typ_Of_Outputs_Out = "Digital";
             output.insert_Control_Name = "Sander"; // on at "1", off at "0"
+            var neither = (Outputs_Outputs)AddRow(form, "button_Outputs_IO", "button_Add_IO", "groupBox_Outputs_IO");
+            neither.Typ_Of_Outputs_Out = "Digital";
+            neither.insert_Control_Name = "Wipers"; // 0 matches neither value: still one field
+            neither.Turn_On_Out = "5";
+            neither.Turn_Off_Out = "7";
             var input = (Inputs_Inputs)AddRow(form, "button_Inputs_IO", "button_Add_IO", "groupBox_Inputs_IO");
             input.Typ_Of_Outputs_Out = "Digital On/Off";
             input.insert_Control_Name = "Sander"; // sends "0" off, "1" on
@@ -89,13 +94,16 @@ namespace DalreRel.Tests
             Connect(form, "comboBox_Inputs_outputs_COM", "Connect_Input_Outputs", "/dev/ttyUSB0");
             Assert.Equal("/dev/ttyUSB0", form.Get<Label>("Label_Com_Port_Main").Text);
             form.Raise("Timer_Port_1_Sending_Tick");
-            Assert.True(board.WaitFor("DOBIVANJE_COM::0+ \n", 2000), board.Received);
+            Assert.True(board.WaitFor("DOBIVANJE_COM::0::0+ \n", 2000), board.Received);
 
             Receive(form, "serialPort_IO", board, "1::+ \n");
             Assert.Equal(1, Value(6));
             board.Clear();
             form.Raise("Timer_Port_1_Sending_Tick");
-            Assert.True(board.WaitFor("DOBIVANJE_COM::1+ \n", 2000), board.Received);
+            Assert.True(board.WaitFor("DOBIVANJE_COM::1::0+ \n", 2000), board.Received);
+
+            Receive(form, "serialPort_IO", board, "0::\n"); // no "+ " end: its last field is a value
+            Assert.Equal(0, Value(6));
         }
 
         [Fact]
@@ -136,10 +144,11 @@ namespace DalreRel.Tests
             StartSimulator(form);
             var display = Device("DIS_MID_COM", 1);
             form.Get<ToolStripMenuItem>("middleDisplayToolStripMenuItem").PerformClick();
-            var output = (List_Ouputs)AddRow(form, "button_Outputs_Middle_Display", "button_Add_Middle_Display", "groupBox_Outputs_Middle_Display");
-            output.comboBox_List_Out_Controls_Value = "LineVoltage";
-            output.comboBox_List_Out_Nextion_Value = "Text";
-            output.textBox_List_Out_Name_Value = "t0";
+            DisplayRow(form, "Middle_Display", "Text", "t0");
+            DisplayRow(form, "Middle_Display", "Variable", "n0", "0.5");
+            DisplayRow(form, "Middle_Display", "Visible", "v0", "on");
+            DisplayRow(form, "Middle_Display", "Page", "p1", "Other Loco");
+            DisplayRow(form, "Middle_Display", "Page", "p2", "Sample Loco");
             var input = (List_Inputs)AddRow(form, "button_Inputs_Middle_Display", "button_Add_Middle_Display", "groupBox_Inputs_Middle_Display");
             input.comboBox_List_In_Controls_Value = "Sander";
             input.textBox_List_In_Name_Value = "bt0";
@@ -147,6 +156,10 @@ namespace DalreRel.Tests
             Connect(form, "comboBox_Middle_Display_COM", "Connect_Middle_Display", "/dev/ttyUSB1");
             form.Raise("Timer_Display_Povezava_Tick");
             Assert.True(display.WaitFor("t0.txt=\"15000\"\xFF\xFF\xFF", 2000), display.Received);
+            Assert.True(display.WaitFor("n0.val=7500\xFF\xFF\xFF", 2000), display.Received); // a decimal multiplier
+            Assert.True(display.WaitFor("vis v0,0\xFF\xFF\xFF", 2000), display.Received);   // no number to equal: hidden
+            Assert.True(display.WaitFor("page p2\xFF\xFF\xFF", 2000), display.Received);    // the loco's page, though not first
+            Assert.DoesNotContain("page page0", display.Received);
 
             Receive(form, "serialPort2", display, "bt0::1");
             Assert.Equal(1, Value(6));
@@ -164,6 +177,51 @@ namespace DalreRel.Tests
             Receive(form, "serialPort3", display, "X::3::40::5::6::7::8::");
 
             Assert.Equal(new double[] { 40, 5, 6, 7, 8 }, new[] { 218, 219, 220, 221, 222 }.Select(Value));
+        }
+
+        [Fact]
+        public void Right_display_adds_rows_once_sends_their_commands_and_takes_named_values()
+        {
+            var form = Open();
+            var display = Device("DIS_RIGHT_COM", 2);
+            RunSimulator();
+            form.Raise("timer_Con_With_Game_Tick"); // Game ON: the pages unlock before the loco's names are read
+            form.Get<ToolStripMenuItem>("rightDisplayToolStripMenuItem").PerformClick();
+            DisplayRow(form, "Side_Display", "Page", "p1", "Other Loco");
+            form.Press("button_Save_Template_Side_Display");
+            form.Press("button_Remove_Side_Display");
+            form.Press("button_Load_Template_Side_Display");
+            var rows = form.Get<GroupBox>("groupBox_Outputs_Side_Display").Controls;
+            Assert.Equal("p1", ((List_Ouputs)rows[0]).textBox_List_Out_Name_Value);
+            LoadLoco(form); // loads the template again, with the names
+            int names = Part<ComboBox>(rows[0], "comboBox_List_Out_Controls_1").Items.Count;
+            Assert.NotEqual(0, names);
+
+            DisplayRow(form, "Side_Display", "Page", "p2", "Sample Loco");
+            DisplayRow(form, "Side_Display", "Variable", "n0", "0.5");
+            DisplayRow(form, "Side_Display", "Visible", "v0", "on");
+            var sander = (List_Inputs)AddRow(form, "button_Inputs_Side_Display", "button_Add_Side_Display", "groupBox_Inputs_Side_Display");
+            sander.comboBox_List_In_Controls_Value = "Sander";
+            sander.textBox_List_In_Name_Value = "bt0";
+            var horn = (List_Inputs)AddRow(form, "button_Inputs_Side_Display", "button_Add_Side_Display", "groupBox_Inputs_Side_Display");
+            horn.comboBox_List_In_Controls_Value = "Horn";
+            horn.textBox_List_In_Name_Value = "bt1";
+            Assert.All(rows.Cast<Control>(), row => Assert.Equal(names, Part<ComboBox>(row, "comboBox_List_Out_Controls_1").Items.Count));
+            Assert.Equal(names, Part<ComboBox>(sander, "comboBox_List_In_Controls_1").Items.Count);
+
+            Connect(form, "comboBox_Right_Display_COM", "Connect_Brake_Displays", "/dev/ttyUSB2");
+            form.Raise("Timer_Right_Display_Tick");
+            Assert.True(display.WaitFor("n0.val=7500\xFF\xFF\xFF", 2000), display.Received);
+            Assert.True(display.WaitFor("vis v0,0\xFF\xFF\xFF", 2000), display.Received);
+            Assert.True(display.WaitFor("page p2\xFF\xFF\xFF", 2000), display.Received);
+            Assert.DoesNotContain("page page0", display.Received);
+
+            // Two chunks arrive before the UI thread parses the first; then a name with no value.
+            Receive(form, "serialPort3", display, "bt0::1", parse: false);
+            Receive(form, "serialPort3", display, "bt1::1");
+            Assert.Equal(new double[] { 1, 1 }, new[] { 6, 3 }.Select(Value));
+            Receive(form, "serialPort3", display, "bt0");
+            Assert.Equal("PROBLEM!!!", sander.label_List_In_Send_Value);
         }
 
         [Fact]
@@ -186,13 +244,28 @@ namespace DalreRel.Tests
             form.Get<TextBox>("Javi_Se_Kdo_textBox").Text = "Driver";
             form.Press("Reciving_Call_button");
             Assert.True(radio.WaitFor("GSMR::8::Driver::+ \n", 2000), radio.Received);
+
+            devices.Remove(radio);
+            radio.Dispose(); // the panel is unplugged: its port leaves the list
+            form.Raise("timer_GSMR_Tick");
+            Assert.False(form.Get<SerialPort>("serialPort4").IsOpen);
+            Assert.Equal("Connect", form.Get<Button>("Connect_GSMR").Text);
         }
 
         [Fact]
         public void Port_scan_at_start_with_autoconnect_names_the_devices_and_opens_their_ports()
         {
             Device("MAIN_BOARD_COM", 0);
-            Device("GSMR_COM", 3);
+            var radio = Device("COM", 3); // its first reply comes in two chunks: "GSMR_", then "COM::\n"
+            bool first = true;
+            radio.BytesReceived += bytes =>
+            {
+                if (!first || Array.IndexOf(bytes, (byte)'\n') < 0)
+                    return;
+                first = false;
+                radio.Send("GSMR_");
+                Thread.Sleep(200);
+            };
             var form = Open(s =>
             {
                 s.Selected_Inputs_Outputs = true;
@@ -310,6 +383,8 @@ namespace DalreRel.Tests
             Row("Digital On/Off", "Sander").Invert_Out = "true";
             Row("Digital On/Off", "TrainBrakeControl").Only_Max_Value_Out = "true";
             Row("Digital Multi", "Headlights");
+            var inverted = Row("Analog", "Wipers");
+            inverted.Invert_2_Analog_Out = "true";
             var linear = Row("Analog", "Regulator");
             var mirrored = Row("Analog", "Reverser");
             mirrored.Invert_1_Analog_Out = "true";
@@ -318,16 +393,18 @@ namespace DalreRel.Tests
             clamped.Invert_2_Analog_Out = "true";
             Connect(form, "comboBox_Inputs_outputs_COM", "Connect_Input_Outputs", "/dev/ttyUSB0");
 
-            Receive(form, "serialPort_IO", board, "1::0::0::2::500::300::950::+ \n");
+            Receive(form, "serialPort_IO", board, "1::0::0::2::300::500::300::950::+ \n");
 
             Assert.Equal(1, Value(3));     // on
             Assert.Equal(1, Value(6));     // off, inverted
             Assert.Equal(0.5, Value(1));   // off with only max: left as it was
             Assert.Equal(2, Value(4));     // multi: the number itself
+            Assert.Equal("750", inverted.Analog_In_The_Game);  // 1000 - (300 - 100) / 800 * 1000
+            Assert.Equal(0.75, Value(5));
             Assert.Equal("500", linear.Analog_In_The_Game);
             Assert.Equal(0.5, Value(0));   // (500 - 100) / 800 of 0..1
-            Assert.Equal("222", mirrored.Analog_In_The_Game); // 1000 - (1023 - 300 - 100) / 800 * 1000
-            Assert.Equal(-0.556, Value(2), 3);                // of -1..1
+            Assert.Equal("778", mirrored.Analog_In_The_Game); // (1023 - 300 - 100) / 800 * 1000
+            Assert.Equal(0.556, Value(2), 3);                 // of -1..1
             Assert.Equal("0", clamped.Analog_In_The_Game);    // above max, inverted
             Assert.Equal(0, Value(198));
         }
@@ -386,6 +463,9 @@ namespace DalreRel.Tests
             SetValue(249, 87);
             form.Raise("timer_GSMR_Tick");
             Assert.True(radio.WaitFor("GSMR::4::8::7::::+ \n", 2000), radio.Received);
+            SetValue(249, -25); // reversing: the speed without its sign
+            form.Raise("timer_GSMR_Tick");
+            Assert.True(radio.WaitFor("GSMR::4::2::5::::+ \n", 2000), radio.Received);
 
             // A middle display setting frame (6) gives the train number and FC code the radio sends.
             Receive(form, "serialPort2", display, "X::6::4711::FC5::");
@@ -437,6 +517,12 @@ namespace DalreRel.Tests
         /// <summary>Starts the simulator through the shortcut and lets the game timer load the loco.</summary>
         void StartSimulator(Form1 form)
         {
+            RunSimulator();
+            LoadLoco(form);
+        }
+
+        void RunSimulator()
+        {
             UseLoco();
             Process.Start(new ProcessStartInfo(Path.Combine(FormHost.Dir, "RailWorks64 - Shortcut.lnk")) { UseShellExecute = false }).WaitForExit();
             for (int i = 0; i < 100 && simulators.Count == 0; i++)
@@ -445,6 +531,10 @@ namespace DalreRel.Tests
                 simulators.AddRange(Simulators());
             }
             Assert.NotEmpty(simulators);
+        }
+
+        static void LoadLoco(Form1 form)
+        {
             for (int i = 0; i < 10 && form.Get<int>("Vpisi_vse_rocice") == 0; i++)
                 form.Raise("timer_Con_With_Game_Tick");
             Assert.Equal("Game ON", form.Get<Label>("Label_Game_ON_OFF").Text);
@@ -483,6 +573,17 @@ namespace DalreRel.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
+        /// <summary>Adds an output row to "Middle_Display" or "Side_Display", showing LineVoltage (15000).</summary>
+        static List_Ouputs DisplayRow(Form1 form, string display, string type, string name, string value = "")
+        {
+            var row = (List_Ouputs)AddRow(form, "button_Outputs_" + display, "button_Add_" + display, "groupBox_Outputs_" + display);
+            row.comboBox_List_Out_Controls_Value = "LineVoltage";
+            row.comboBox_List_Out_Nextion_Value = type;
+            row.textBox_List_Out_Name_Value = name;
+            row.textBox_List_Out_Value_Value = value;
+            return row;
+        }
+
         static void ShowIORows(Form1 form)
         {
             form.Get<ToolStripMenuItem>("inputsOutputsToolStripMenuItem").PerformClick();
@@ -519,15 +620,16 @@ namespace DalreRel.Tests
             Assert.Equal("Disconnect", form.Get<Button>(button).Text);
         }
 
-        /// <summary>The device sends text; once it has arrived, DataReceived is raised and the parsing runs.</summary>
-        static void Receive(Form1 form, string serialPort, SerialDevice device, string text)
+        /// <summary>The device sends text; once it has arrived, DataReceived is raised and (unless parse is false) the parsing runs.</summary>
+        static void Receive(Form1 form, string serialPort, SerialDevice device, string text, bool parse = true)
         {
             var port = form.Get<SerialPort>(serialPort);
             device.Send(text);
             for (int i = 0; i < 200 && port.BytesToRead < text.Length; i++)
                 Thread.Sleep(10);
             SerialPump.RaiseDataReceived(port);
-            Application.DoEvents();
+            if (parse)
+                Application.DoEvents();
         }
 
         /// <summary>Ticks the running port scan to its end, raising the probe port's replies as they come.</summary>
@@ -536,6 +638,7 @@ namespace DalreRel.Tests
             var timer = form.Get<System.Windows.Forms.Timer>("timer_Preveci_Com_Porte");
             var probe = form.Get<SerialPort>("serialPort5");
             Assert.True(timer.Enabled, "no scan running");
+            timer.Interval = 60000; // ticked here alone, not also while DoEvents runs
             for (int i = 0; i < 500 && timer.Enabled; i++)
             {
                 int step = form.Get<int>("Preverjanje");
@@ -545,7 +648,13 @@ namespace DalreRel.Tests
                         Thread.Sleep(10);
                     if (probe.BytesToRead > 0)
                     {
-                        SerialPump.RaiseDataReceived(probe);
+                        // Each chunk of the reply raises an event before the UI thread parses any.
+                        while (probe.BytesToRead > 0)
+                        {
+                            SerialPump.RaiseDataReceived(probe);
+                            for (int w = 0; w < 50 && probe.BytesToRead == 0; w++)
+                                Thread.Sleep(10);
+                        }
                         Application.DoEvents();
                     }
                 }
