@@ -30,6 +30,11 @@ namespace DalreRel
                     comboBox_List_Out_Controls_1.Visible = false; 
                     checkBox_List_Out_Round_1.Visible = false;
                 }
+                else
+                {
+                    comboBox_List_Out_Controls_1.Visible = true;
+                    checkBox_List_Out_Round_1.Visible = true;
+                }
                        
                
             }
@@ -156,7 +161,7 @@ namespace DalreRel
 
         private void textBox_Connect_Text_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            if (!textBox_Connect_Text.Text.Contains(comboBox_List_Out_Controls_1.Text))
+            if (comboBox_List_Out_Controls_1.Text != "" && !textBox_Connect_Text.Text.Split(',').Contains(comboBox_List_Out_Controls_1.Text))
             {
                 if (textBox_Connect_Text.Text == "")
                 {
@@ -176,7 +181,7 @@ namespace DalreRel
 
         private void contextMenuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            if (textBox_Connect_Text.Text.Contains(e.ClickedItem.Text))
+            if (textBox_Connect_Text.Text.Split(',').Contains(e.ClickedItem.Text))
             {
                 System.Console.WriteLine("The string contains 'this'.");
             }

@@ -1,0 +1,75 @@
+/*
+ * The row controls: a middle display output row switching its Nextion type and building its
+ * connect list. Rows are added through Form1's Add buttons, with a loco's controller names in
+ * place of a running simulator.
+ */
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DalreRel.Tests
+{
+    public class RowTests
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static T Part<T>(Control owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+        }
+
+        /// <summary>Shows the outputs or inputs view, presses Add and returns the new row.</summary>
+        static Control AddRow(Form1 form, string view, string add, string group)
+        {
+            form.Press(view);
+            form.Press(add);
+            var rows = form.Get<GroupBox>(group).Controls;
+            return rows[rows.Count - 1];
+        }
+
+        /// <summary>
+        /// Opens the form as the game link leaves it with a loco loaded: its timers held, "Game ON",
+        /// the display editor unlocked and the loco's controller names listed.
+        /// </summary>
+        static Form1 OpenInGame(params string[] controllers)
+        {
+            var form = FormHost.Open();
+            form.Get<Timer>("timer_Con_With_Game").Stop();
+            form.Get<Timer>("timer_Povezava_Train_Sim").Stop();
+            form.Get<Label>("Label_Game_ON_OFF").Text = "Game ON";
+            form.Call("control_lock", true);
+            form.Get<string[][]>("Control_List_Loco")[0] = controllers;
+            return form;
+        }
+
+        [Fact]
+        public void Display_output_row_shows_the_controls_again_after_page_and_adds_names_that_are_only_part_of_a_listed_one()
+        {
+            var form = OpenInGame("Regulator", "BrakePipePressureBAR", "AirBrakePipePressureBAR");
+            form.Get<ToolStripMenuItem>("middleDisplayToolStripMenuItem").PerformClick();
+            var row = (List_Ouputs)AddRow(form, "button_Outputs_Middle_Display", "button_Add_Middle_Display", "groupBox_Outputs_Middle_Display");
+            var controls = Part<ComboBox>(row, "comboBox_List_Out_Controls_1");
+            var round = Part<CheckBox>(row, "checkBox_List_Out_Round_1");
+
+            row.comboBox_List_Out_Nextion_Value = "Page";
+            Assert.False(controls.Visible);
+            Assert.False(round.Visible);
+            row.comboBox_List_Out_Nextion_Value = "Picture";
+            Assert.True(controls.Visible);
+            Assert.True(round.Visible);
+
+            var connect = Part<TextBox>(row, "textBox_Connect_Text");
+            row.textBox_Connect = "AirBrakePipePressureBAR";
+            controls.SelectedIndex = 1;
+            typeof(Control).GetMethod("OnMouseDoubleClick", Any).Invoke(connect, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+            Assert.Equal("AirBrakePipePressureBAR,BrakePipePressureBAR", row.textBox_Connect);
+
+            var menu = Part<ContextMenuStrip>(row, "contextMenuStrip1");
+            row.textBox_Connect = "AirBrakePipePressureBAR,Regulator";
+            foreach (string item in new[] { "BrakePipePressureBAR", "Regulator" })
+                typeof(ToolStrip).GetMethod("OnItemClicked", Any).Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(menu.Items[item]) });
+            Assert.Equal("AirBrakePipePressureBAR,Regulator,BrakePipePressureBAR", row.textBox_Connect);
+            form.Close();
+        }
+    }
+}
