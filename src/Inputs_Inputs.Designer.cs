@@ -258,7 +258,7 @@ namespace DalreRel
         }
         private void textBox_Connect_Text_DoubleClick(object sender, EventArgs e)
         {
-            if (!textBox_Connect_Text.Text.Contains(comboBox_List_IO_Controls.Text))
+            if (comboBox_List_IO_Controls.Text != "" && !textBox_Connect_Text.Text.Split(',').Contains(comboBox_List_IO_Controls.Text))
             {
                 if (textBox_Connect_Text.Text == "")
                 {

@@ -67,7 +67,7 @@ namespace DalreRel
 
         private void textBox_Connect_Text_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            if (!textBox_Connect_Text.Text.Contains(comboBox_List_In_Controls_1.Text))
+            if (comboBox_List_In_Controls_1.Text != "" && !textBox_Connect_Text.Text.Split(',').Contains(comboBox_List_In_Controls_1.Text))
             {
                 if (textBox_Connect_Text.Text == "")
                 {
@@ -83,7 +83,7 @@ namespace DalreRel
 
         private void contextMenuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-             if (textBox_Connect_Text.Text.Contains(e.ClickedItem.Text))
+             if (textBox_Connect_Text.Text.Split(',').Contains(e.ClickedItem.Text))
             {
                 System.Console.WriteLine("The string contains 'this'.");
             }

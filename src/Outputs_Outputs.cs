@@ -10,6 +10,7 @@
 using DalreRel.Properties;
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DalreRel
@@ -244,12 +245,12 @@ namespace DalreRel
         #region Copy Text into textBox_Connect_Text (ON MOUSE DOUBLE CLICK)
         /// <summary>
         /// Builds the link list as comma-separated text: with "Fan" present and "Pump" selected,
-        /// the box becomes "Fan,Pump". With no selection the combo text is empty, Contains("") is
-        /// true, and nothing is added.
+        /// the box becomes "Fan,Pump". With no selection the combo text is empty and nothing is
+        /// added.
         /// </summary>
         private void textBox_Connect_Text_DoubleClick(object sender, EventArgs e)
         {
-        if(textBox_Connect_Text.Text.Contains(comboBox_List_IO_Controls.Text) == false)
+        if(comboBox_List_IO_Controls.Text != "" && textBox_Connect_Text.Text.Split(',').Contains(comboBox_List_IO_Controls.Text) == false)
             {
                 if (textBox_Connect_Text.Text == "")
                 {
