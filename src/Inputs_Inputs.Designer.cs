@@ -286,7 +286,7 @@ namespace DalreRel
         private void Lev_1_Min_button_Click(object sender, EventArgs e)
         {
             Lev_1_Min_text.Text = Lever_1_label2.Text;
-            if (Int16.Parse(Lev_1_Max_text.Text) <= Int16.Parse(Lev_1_Min_text.Text))
+            if (Int16.TryParse(Lev_1_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_1_Min_text.Text, out Int16 min) && max <= min)
             {
                 Int32 Razlika = Convert.ToInt32(Lev_1_Min_text.Text) + 1;
                 Lev_1_Max_text.Text = string.Format("{0}", Razlika);
@@ -296,7 +296,7 @@ namespace DalreRel
         private void Lev_1_Max_button_Click(object sender, EventArgs e)
         {
             Lev_1_Max_text.Text = Lever_1_label2.Text;
-            if (Int16.Parse(Lev_1_Max_text.Text) <= Int16.Parse(Lev_1_Min_text.Text))
+            if (Int16.TryParse(Lev_1_Max_text.Text, out Int16 max) && Int16.TryParse(Lev_1_Min_text.Text, out Int16 min) && max <= min)
             {
                 Int32 Razlika = Convert.ToInt32(Lev_1_Min_text.Text) + 1;
                 Lev_1_Max_text.Text = string.Format("{0}", Razlika);

@@ -1,7 +1,8 @@
 /*
  * The row controls: a middle display output row switching its Nextion type and building its
- * connect list. Rows are added through Form1's Add buttons, with a loco's controller names in
- * place of a running simulator.
+ * connect list, and an IO input row's lever Min and Max buttons on text that is not a number.
+ * Rows are added through Form1's Add buttons, with a loco's controller names in place of a
+ * running simulator.
  */
 using System.Reflection;
 using System.Windows.Forms;
@@ -69,6 +70,30 @@ namespace DalreRel.Tests
             foreach (string item in new[] { "BrakePipePressureBAR", "Regulator" })
                 typeof(ToolStrip).GetMethod("OnItemClicked", Any).Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(menu.Items[item]) });
             Assert.Equal("AirBrakePipePressureBAR,Regulator,BrakePipePressureBAR", row.textBox_Connect);
+            form.Close();
+        }
+
+        [Fact]
+        public void Input_row_lever_buttons_leave_the_other_box_alone_when_it_holds_no_number()
+        {
+            var form = OpenInGame();
+            form.Get<ToolStripMenuItem>("inputsOutputsToolStripMenuItem").PerformClick();
+            var row = (Inputs_Inputs)AddRow(form, "button_Inputs_IO", "button_Add_IO", "groupBox_Inputs_IO");
+            row.Typ_Of_Outputs_Out = "Analog";
+            row.Analog_from_board = "620";
+
+            row.Max_Analog_Value_Out = "";
+            Part<Button>(row, "Lev_1_Min_button").PerformClick();
+            Assert.Equal("620", row.Min_Analog_Value_Out);
+            Assert.Equal("", row.Max_Analog_Value_Out);
+
+            row.Min_Analog_Value_Out = "x";
+            Part<Button>(row, "Lev_1_Max_button").PerformClick();
+            Assert.Equal("620", row.Max_Analog_Value_Out);
+
+            row.Min_Analog_Value_Out = "700";
+            Part<Button>(row, "Lev_1_Max_button").PerformClick();
+            Assert.Equal("701", row.Max_Analog_Value_Out);
             form.Close();
         }
     }
