@@ -49,7 +49,7 @@ namespace DalreRel
                 DalreRel.Properties.Settings.Default.Save();
                 // In SendKeys syntax ^ means Ctrl; SendWait blocks until the keystroke is
                 // processed.
-                SendKeys.SendWait("^{-}");
+                SendKeys.SendWait("^-");
                 Thread.Sleep(100);
 
                 this.Close();
