@@ -1,5 +1,5 @@
 /*
- * Plays Video\Cab_Change.mp4 from the executable's folder in a maximized, topmost player; once
+ * Plays Video/Cab_Change.mp4 from the executable's folder in a maximized, topmost player; once
  * playback stops, it resets the saved Lock_Control setting, sends Ctrl+minus and closes the form.
  */
 using System;
@@ -26,16 +26,28 @@ namespace DalreRel
             // form gives a 1910x1160 player.
             axWindowsMediaPlayer1.Size = new System.Drawing.Size(this.Width - 10, this.Height + 80);
             string path11 = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-            axWindowsMediaPlayer1.URL = path11 + "\\Video\\Cab_Change.mp4";
+            axWindowsMediaPlayer1.URL = path11 + "/Video/Cab_Change.mp4";
             axWindowsMediaPlayer1.Ctlcontrols.play();
         }
 
         private void InitializeComponent()
         {
+            this.axWindowsMediaPlayer1 = new AxWMPLib.AxWindowsMediaPlayer();
             this.SuspendLayout();
+            // 
+            // axWindowsMediaPlayer1
+            // 
+            this.axWindowsMediaPlayer1.Location = new System.Drawing.Point(0, 0);
+            this.axWindowsMediaPlayer1.Name = "axWindowsMediaPlayer1";
+            this.axWindowsMediaPlayer1.TabIndex = 0;
+            this.axWindowsMediaPlayer1.PlayStateChange += new AxWMPLib._WMPOCXEvents_PlayStateChangeEventHandler(this.axWindowsMediaPlayer1_PlayStateChange);
+            // 
+            // Form_Video
+            // 
             this.ClientSize = new System.Drawing.Size(2273, 897);
+            this.Controls.Add(this.axWindowsMediaPlayer1);
             this.Name = "Form_Video";
-            this.Load += new System.EventHandler(this.Form_Video_Load_1);
+            this.Load += new System.EventHandler(this.Form_Video_Load);
             this.ResumeLayout(false);
         }
 

@@ -1,11 +1,16 @@
 /*
- * The row controls: a middle display output row switching its Nextion type and building its
- * connect list, and an IO input row's lever Min and Max buttons on text that is not a number.
- * Rows are added through Form1's Add buttons, with a loco's controller names in place of a
- * running simulator.
+ * The row controls and the video form: a middle display output row switching its Nextion type
+ * and building its connect list, an IO input row's lever Min and Max buttons on text that is not
+ * a number, and Form_Video playing its video and closing once it stops. Rows are added through
+ * Form1's Add buttons, with a loco's controller names in place of a running simulator.
  */
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using AxWMPLib;
+using DalreRel.Properties;
+using WMPLib;
 using Xunit;
 
 namespace DalreRel.Tests
@@ -95,6 +100,27 @@ namespace DalreRel.Tests
             Part<Button>(row, "Lev_1_Max_button").PerformClick();
             Assert.Equal("701", row.Max_Analog_Value_Out);
             form.Close();
+        }
+
+        [Fact]
+        public void Video_form_plays_the_cab_change_video_and_closes_unlocking_the_controls_when_it_stops()
+        {
+            FormHost.ResetSettings();
+            Settings.Default.Lock_Control = "1";
+            Settings.Default.Save();
+            var video = new Form_Video();
+            video.Show();
+            Application.DoEvents();
+
+            var player = video.Controls.OfType<AxWindowsMediaPlayer>().Single();
+            Assert.Equal(Path.Combine(FormHost.Dir, "Video", "Cab_Change.mp4"), player.URL);
+            Assert.Equal(WMPPlayState.wmppsPlaying, player.playState);
+
+            typeof(AxWindowsMediaPlayer).GetMethod("SetState", Any).Invoke(player, new object[] { WMPPlayState.wmppsStopped });
+            Application.DoEvents();
+            Assert.True(video.IsDisposed);
+            Settings.Default.Reload();
+            Assert.Equal("0", Settings.Default.Lock_Control);
         }
     }
 }
