@@ -76,6 +76,21 @@ namespace DalreRel.Tests
             return typeof(Form1).GetMethod(method, Any).Invoke(form, args);
         }
 
+        /// <summary>A private field of a row control.</summary>
+        public static T Part<T>(Control owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+        }
+
+        /// <summary>Shows the outputs or inputs view, presses Add and returns the new row.</summary>
+        public static Control AddRow(Form1 form, string view, string add, string group)
+        {
+            form.Press(view);
+            form.Press(add);
+            var rows = form.Get<GroupBox>(group).Controls;
+            return rows[rows.Count - 1];
+        }
+
         /// <summary>Raises a handler the designer wires to a control event, with empty args.</summary>
         public static void Raise(this Form1 form, string handler)
         {

@@ -12,26 +12,13 @@ using AxWMPLib;
 using DalreRel.Properties;
 using WMPLib;
 using Xunit;
+using static DalreRel.Tests.FormHost;
 
 namespace DalreRel.Tests
 {
     public class RowTests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        static T Part<T>(Control owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Any).GetValue(owner);
-        }
-
-        /// <summary>Shows the outputs or inputs view, presses Add and returns the new row.</summary>
-        static Control AddRow(Form1 form, string view, string add, string group)
-        {
-            form.Press(view);
-            form.Press(add);
-            var rows = form.Get<GroupBox>(group).Controls;
-            return rows[rows.Count - 1];
-        }
 
         /// <summary>
         /// Opens the form as the game link leaves it with a loco loaded: its timers held, "Game ON",

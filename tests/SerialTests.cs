@@ -20,6 +20,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Stubs;
 using Xunit;
+using static DalreRel.Tests.FormHost;
 
 namespace DalreRel.Tests
 {
@@ -145,21 +146,14 @@ namespace DalreRel.Tests
             var display = Device("DIS_MID_COM", 1);
             form.Get<ToolStripMenuItem>("middleDisplayToolStripMenuItem").PerformClick();
             DisplayRow(form, "Middle_Display", "Text", "t0");
-            DisplayRow(form, "Middle_Display", "Variable", "n0", "0.5");
-            DisplayRow(form, "Middle_Display", "Visible", "v0", "on");
             DisplayRow(form, "Middle_Display", "Page", "p1", "Other Loco");
-            DisplayRow(form, "Middle_Display", "Page", "p2", "Sample Loco");
-            var input = (List_Inputs)AddRow(form, "button_Inputs_Middle_Display", "button_Add_Middle_Display", "groupBox_Inputs_Middle_Display");
-            input.comboBox_List_In_Controls_Value = "Sander";
-            input.textBox_List_In_Name_Value = "bt0";
+            AddValueRows(form, "Middle_Display");
+            var input = DisplayInput(form, "Middle_Display", "Sander", "bt0");
 
             Connect(form, "comboBox_Middle_Display_COM", "Connect_Middle_Display", "/dev/ttyUSB1");
             form.Raise("Timer_Display_Povezava_Tick");
             Assert.True(display.WaitFor("t0.txt=\"15000\"\xFF\xFF\xFF", 2000), display.Received);
-            Assert.True(display.WaitFor("n0.val=7500\xFF\xFF\xFF", 2000), display.Received); // a decimal multiplier
-            Assert.True(display.WaitFor("vis v0,0\xFF\xFF\xFF", 2000), display.Received);   // no number to equal: hidden
-            Assert.True(display.WaitFor("page p2\xFF\xFF\xFF", 2000), display.Received);    // the loco's page, though not first
-            Assert.DoesNotContain("page page0", display.Received);
+            AssertValueRowCommands(display);
 
             Receive(form, "serialPort2", display, "bt0::1");
             Assert.Equal(1, Value(6));
@@ -197,24 +191,15 @@ namespace DalreRel.Tests
             int names = Part<ComboBox>(rows[0], "comboBox_List_Out_Controls_1").Items.Count;
             Assert.NotEqual(0, names);
 
-            DisplayRow(form, "Side_Display", "Page", "p2", "Sample Loco");
-            DisplayRow(form, "Side_Display", "Variable", "n0", "0.5");
-            DisplayRow(form, "Side_Display", "Visible", "v0", "on");
-            var sander = (List_Inputs)AddRow(form, "button_Inputs_Side_Display", "button_Add_Side_Display", "groupBox_Inputs_Side_Display");
-            sander.comboBox_List_In_Controls_Value = "Sander";
-            sander.textBox_List_In_Name_Value = "bt0";
-            var horn = (List_Inputs)AddRow(form, "button_Inputs_Side_Display", "button_Add_Side_Display", "groupBox_Inputs_Side_Display");
-            horn.comboBox_List_In_Controls_Value = "Horn";
-            horn.textBox_List_In_Name_Value = "bt1";
+            AddValueRows(form, "Side_Display");
+            var sander = DisplayInput(form, "Side_Display", "Sander", "bt0");
+            DisplayInput(form, "Side_Display", "Horn", "bt1");
             Assert.All(rows.Cast<Control>(), row => Assert.Equal(names, Part<ComboBox>(row, "comboBox_List_Out_Controls_1").Items.Count));
             Assert.Equal(names, Part<ComboBox>(sander, "comboBox_List_In_Controls_1").Items.Count);
 
             Connect(form, "comboBox_Right_Display_COM", "Connect_Brake_Displays", "/dev/ttyUSB2");
             form.Raise("Timer_Right_Display_Tick");
-            Assert.True(display.WaitFor("n0.val=7500\xFF\xFF\xFF", 2000), display.Received);
-            Assert.True(display.WaitFor("vis v0,0\xFF\xFF\xFF", 2000), display.Received);
-            Assert.True(display.WaitFor("page p2\xFF\xFF\xFF", 2000), display.Received);
-            Assert.DoesNotContain("page page0", display.Received);
+            AssertValueRowCommands(display);
 
             // Two chunks arrive before the UI thread parses the first; then a name with no value.
             Receive(form, "serialPort3", display, "bt0::1", parse: false);
@@ -568,11 +553,6 @@ namespace DalreRel.Tests
             File.WriteAllLines(loco, lines);
         }
 
-        static T Part<T>(Control owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         /// <summary>Adds an output row to "Middle_Display" or "Side_Display", showing LineVoltage (15000).</summary>
         static List_Ouputs DisplayRow(Form1 form, string display, string type, string name, string value = "")
         {
@@ -584,18 +564,34 @@ namespace DalreRel.Tests
             return row;
         }
 
+        /// <summary>After a "p1" Page row for another loco: a decimal multiplier, a Visible row with no number and the loco's page.</summary>
+        static void AddValueRows(Form1 form, string display)
+        {
+            DisplayRow(form, display, "Page", "p2", "Sample Loco");
+            DisplayRow(form, display, "Variable", "n0", "0.5");
+            DisplayRow(form, display, "Visible", "v0", "on");
+        }
+
+        static void AssertValueRowCommands(SerialDevice display)
+        {
+            Assert.True(display.WaitFor("n0.val=7500\xFF\xFF\xFF", 2000), display.Received);
+            Assert.True(display.WaitFor("vis v0,0\xFF\xFF\xFF", 2000), display.Received); // no number to equal: hidden
+            Assert.True(display.WaitFor("page p2\xFF\xFF\xFF", 2000), display.Received);  // the loco's page, though not first
+            Assert.DoesNotContain("page page0", display.Received);
+        }
+
+        /// <summary>Adds an input row to a display: its name's values go to the control.</summary>
+        static List_Inputs DisplayInput(Form1 form, string display, string control, string name)
+        {
+            var row = (List_Inputs)AddRow(form, "button_Inputs_" + display, "button_Add_" + display, "groupBox_Inputs_" + display);
+            row.comboBox_List_In_Controls_Value = control;
+            row.textBox_List_In_Name_Value = name;
+            return row;
+        }
+
         static void ShowIORows(Form1 form)
         {
             form.Get<ToolStripMenuItem>("inputsOutputsToolStripMenuItem").PerformClick();
-        }
-
-        /// <summary>Shows the outputs or inputs view, presses Add and returns the new row.</summary>
-        static Control AddRow(Form1 form, string view, string add, string group)
-        {
-            form.Press(view);
-            form.Press(add);
-            var rows = form.Get<GroupBox>(group).Controls;
-            return rows[rows.Count - 1];
         }
 
         /// <summary>Opens the port list of a device on the Other page, picks the port and presses Connect.</summary>
