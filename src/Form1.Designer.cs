@@ -4249,7 +4249,7 @@ namespace DalreRel
             // serialPort_IO
             // 
             this.serialPort_IO.BaudRate = 115200;
-            this.serialPort_IO.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPort1_DataReceived);
+            this.serialPort_IO.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPort_IO_DataReceived);
             // 
             // serialPort2
             // 

@@ -262,16 +262,16 @@ namespace DalreRel
 		{
 			while (groupBox_Outputs_Side_Display.Controls.Count > 0)
 			{
-				var lastLine_Out = groupBox_Outputs_Side_Display.Controls[0] as List_Ouputs;
-				groupBox_Outputs_Side_Display.Controls.Remove(lastLine_Out);
-				lastLine_Out.Dispose(); // Release resources
+				var firstLine_Out = groupBox_Outputs_Side_Display.Controls[0] as List_Ouputs;
+				groupBox_Outputs_Side_Display.Controls.Remove(firstLine_Out);
+				firstLine_Out.Dispose(); // Release resources
 			}
 			groupBox_Outputs_Side_Display.Height = 20;
 			while (groupBox_Inputs_Side_Display.Controls.Count > 0)
 			{
-				var lastLine_In = groupBox_Inputs_Side_Display.Controls[0] as List_Inputs;
-				groupBox_Inputs_Side_Display.Controls.Remove(lastLine_In);
-				lastLine_In.Dispose(); // Release resources
+				var firstLine_In = groupBox_Inputs_Side_Display.Controls[0] as List_Inputs;
+				groupBox_Inputs_Side_Display.Controls.Remove(firstLine_In);
+				firstLine_In.Dispose(); // Release resources
 			}
 			groupBox_Inputs_Side_Display.Height = 20;
 			Change_Page_Side_Display_Once = 0;
@@ -283,16 +283,16 @@ namespace DalreRel
 		{
 			while (groupBox_Outputs_Middle_Display.Controls.Count > 0)
 			{
-				var lastLine_Out = groupBox_Outputs_Middle_Display.Controls[0] as List_Ouputs;
-				groupBox_Outputs_Middle_Display.Controls.Remove(lastLine_Out);
-				lastLine_Out.Dispose(); // Release resources
+				var firstLine_Out = groupBox_Outputs_Middle_Display.Controls[0] as List_Ouputs;
+				groupBox_Outputs_Middle_Display.Controls.Remove(firstLine_Out);
+				firstLine_Out.Dispose(); // Release resources
 			}
 			groupBox_Outputs_Middle_Display.Height = 20;
 			while (groupBox_Inputs_Middle_Display.Controls.Count > 0)
 			{
-				var lastLine_In = groupBox_Inputs_Middle_Display.Controls[0] as List_Inputs;
-				groupBox_Inputs_Middle_Display.Controls.Remove(lastLine_In);
-				lastLine_In.Dispose(); // Release resources
+				var firstLine_In = groupBox_Inputs_Middle_Display.Controls[0] as List_Inputs;
+				groupBox_Inputs_Middle_Display.Controls.Remove(firstLine_In);
+				firstLine_In.Dispose(); // Release resources
 			}
 			groupBox_Inputs_Middle_Display.Height = 20;
 			Change_Page_Display_Once = 0;

@@ -563,14 +563,14 @@ namespace DalreRel
 
 						// Row 1 of Control_List_Loco gives the low end of the control's range and
 						// row 2 the high end, both looked up by the saved control index.
-						int temp_Neutral_position_Analog = Convert.ToInt32(Control_List_Loco[1][Convert.ToInt32(Analog_Inputs_Sets[1, i])]);
-						int temp_Neutral_position_Analog2 = Convert.ToInt32(Control_List_Loco[2][Convert.ToInt32(Analog_Inputs_Sets[1, i])]);
+						int range_Low = Convert.ToInt32(Control_List_Loco[1][Convert.ToInt32(Analog_Inputs_Sets[1, i])]);
+						int range_High = Convert.ToInt32(Control_List_Loco[2][Convert.ToInt32(Analog_Inputs_Sets[1, i])]);
 						// Normalize t to [0,1]
 						double t = Convert.ToInt32(lever_num_analog.Text) / 1000.0;
-						double negativeRange = -temp_Neutral_position_Analog; // e.g., 20 if temp_Neutral_position_Analog = -20
-						double positiveRange = temp_Neutral_position_Analog2; // e.g., 15
+						double negativeRange = -range_Low; // e.g., 20 if range_Low = -20
+						double positiveRange = range_High; // e.g., 15
 
-						// Total span from temp_Neutral_position_Analog to Neutral_position_Analog
+						// Total span from range_Low to range_High
 						double totalRange = negativeRange + positiveRange;
 
 						// Calculated by formula
@@ -636,13 +636,13 @@ namespace DalreRel
 						// The value is scaled by 100 and floored, e.g. 0.456 shows as 45 and
 						// -0.456 as -46.
 						int output_val = (int)Math.Floor(GetControllerValue(Convert.ToInt32(Analog_Outputs_Sets[1, i]), 0) * 100.0);
-						TextBox output_button = (TextBox)Controls.Find("textBox_A_output_" + (i + 1), true).FirstOrDefault();
-						output_button.Text = output_val.ToString();
+						TextBox output_textBox = (TextBox)Controls.Find("textBox_A_output_" + (i + 1), true).FirstOrDefault();
+						output_textBox.Text = output_val.ToString();
 					}
 					else
 					{
-						TextBox output_button = (TextBox)Controls.Find("textBox_A_output_" + (i + 1), true).FirstOrDefault();
-						output_button.Text = "0";
+						TextBox output_textBox = (TextBox)Controls.Find("textBox_A_output_" + (i + 1), true).FirstOrDefault();
+						output_textBox.Text = "0";
 					}
 				}
 
@@ -1110,8 +1110,7 @@ namespace DalreRel
 			if (SerialDataIn_COM_PORTS.Contains("::"))
 			{
 				int pos2 = SerialDataIn_COM_PORTS.IndexOf("::");
-				string result_names = SerialDataIn_COM_PORTS.Substring(0, pos2);
-				Preveri_Kaj_Vrne = result_names;
+				Preveri_Kaj_Vrne = SerialDataIn_COM_PORTS.Substring(0, pos2);
 			}
 		}
 	}

@@ -55,7 +55,7 @@ namespace DalreRel
                     {
                         // Controller 249, without its sign, is floored to a whole number and sent
                         // only when it differs from sprememba_GSRM_signala, the last value written.
-                        double brzina = Math.Floor(Math.Abs(GetControllerValue(Convert.ToInt32(249), 0)));
+                        double brzina = Math.Floor(Math.Abs(GetControllerValue(249, 0)));
                         if (Convert.ToInt32(brzina) != sprememba_GSRM_signala)
                         {
                             int Prva_Cifra = 0;
@@ -104,7 +104,7 @@ namespace DalreRel
                         // per change instead of on every tick. It is 1 after "20000" has been sent
                         // for controller 227 at 1. It is 7 after "0" has been sent for 227 at 0,
                         // and 8 after "0" has been sent for 228 at 1.
-                        if (GetControllerValue(Convert.ToInt32(227), 0) == 1 && Zazeni_GSMR != 1)
+                        if (GetControllerValue(227, 0) == 1 && Zazeni_GSMR != 1)
                         {
                             if (Connect_GSMR.Text == "Disconnect")
                             {
@@ -114,7 +114,7 @@ namespace DalreRel
                             Zazeni_GSMR = 1;
                         }
                         // Besides sending "0", this clears the four radio labels to "0".
-                        if (GetControllerValue(Convert.ToInt32(227), 0) == 0 && Zazeni_GSMR != 7)
+                        if (GetControllerValue(227, 0) == 0 && Zazeni_GSMR != 7)
                         {
                             if (Connect_GSMR.Text == "Disconnect")
                             {
@@ -131,7 +131,7 @@ namespace DalreRel
                         // If controller 227 is still 1 after this branch sets the state to 8, the
                         // first branch sends "20000" again on the next tick, because the state is
                         // no longer 1.
-                        if (GetControllerValue(Convert.ToInt32(228), 0) == 1 && Zazeni_GSMR != 8)
+                        if (GetControllerValue(228, 0) == 1 && Zazeni_GSMR != 8)
                         {
                             if (Connect_GSMR.Text == "Disconnect")
                             {
@@ -298,9 +298,9 @@ namespace DalreRel
                 double Hours, Minutes, Secunds;
                 // Controllers 406 to 408 are read and floored as the hours, minutes and seconds of
                 // the in-game clock.
-                Hours = Math.Floor(GetControllerValue(Convert.ToInt32(406), 0));
-                Minutes = Math.Floor(GetControllerValue(Convert.ToInt32(407), 0));
-                Secunds = Math.Floor(GetControllerValue(Convert.ToInt32(408), 0));
+                Hours = Math.Floor(GetControllerValue(406, 0));
+                Minutes = Math.Floor(GetControllerValue(407, 0));
+                Secunds = Math.Floor(GetControllerValue(408, 0));
                 string zacetek_ure;
                 string zacetek_minute;
                 string zacetek_sekunde;
@@ -348,7 +348,7 @@ namespace DalreRel
                     // A combo box's index is used directly as the controller id. This works
                     // because the items are added in the same order as the controller list, so
                     // item 14 is controller 14.
-                    double retval1 = GetControllerValue(Convert.ToInt32(comboBox_Analog_1.SelectedIndex.ToString()), 0);
+                    double retval1 = GetControllerValue(comboBox_Analog_1.SelectedIndex, 0);
                     Analog_Input_Control_State.Text = retval1.ToString();
                 }
             }
@@ -361,7 +361,7 @@ namespace DalreRel
             {
                 if (comboBox_Analog_O.Text != "" && comboBox_Analog_O.Text != "Not in use")
                 {
-                    double retval1 = GetControllerValue(Convert.ToInt32(comboBox_Analog_O.SelectedIndex.ToString()), 0);
+                    double retval1 = GetControllerValue(comboBox_Analog_O.SelectedIndex, 0);
                     Analog_Outputs_Control_State.Text = retval1.ToString();
                 }
             }
@@ -374,7 +374,7 @@ namespace DalreRel
             {
                 if (comboBox_In_1.Text != "" && comboBox_In_1.Text != "Not in use")
                 {
-                    double retval1 = GetControllerValue(Convert.ToInt32(comboBox_In_1.SelectedIndex.ToString()), 0);
+                    double retval1 = GetControllerValue(comboBox_In_1.SelectedIndex, 0);
                     Digital_Inputs_Control_State.Text = retval1.ToString();
                 }
             }
@@ -387,7 +387,7 @@ namespace DalreRel
             {
                 if (comboBox_Output_1.Text != "" && comboBox_Output_1.Text != "Not in use")
                 {
-                    double retval1 = GetControllerValue(Convert.ToInt32(comboBox_Output_1.SelectedIndex.ToString()), 0);
+                    double retval1 = GetControllerValue(comboBox_Output_1.SelectedIndex, 0);
                     Digital_Outputs_Control_State.Text = retval1.ToString();
                 }
             }
@@ -884,9 +884,9 @@ namespace DalreRel
             // maximum becomes 11. Equal values are also raised.
             if (short.TryParse(Lev_4_Max_text.Text, out short max) && short.TryParse(Lev_4_Min_text.Text, out short min) && max <= min)
             {
-                int temp1 = Convert.ToInt32(Lev_4_Min_text.Text) + 1;
+                int raised_max = Convert.ToInt32(Lev_4_Min_text.Text) + 1;
 
-                Lev_4_Max_text.Text = string.Format("{0}", temp1);
+                Lev_4_Max_text.Text = string.Format("{0}", raised_max);
             }
 
         }
@@ -958,93 +958,93 @@ namespace DalreRel
                 {
                     for (int i = 0; i < groupBox_Outputs_Side_Display.Controls.Count; i++)
                     {
-                        var controlName = (List_Ouputs)this.groupBox_Outputs_Side_Display.Controls[i];
-                        double Value237 = 0;
+                        var output_Line = (List_Ouputs)this.groupBox_Outputs_Side_Display.Controls[i];
+                        double value_to_send = 0;
                         // The row's selected combo box index is used as the simulator controller
                         // id.
-                        int Preglej_Vrednosti = Convert.ToInt32(controlName.AddComboBoxValue);
+                        int Preglej_Vrednosti = Convert.ToInt32(output_Line.AddComboBoxValue);
                         // When the flag text is "false", the value is rounded to one decimal. Any
                         // other text floors it, so 12.46 gives 12.5 or 12.
-                        if (controlName.checkBox_List_Out_Round_Value == "false")
+                        if (output_Line.checkBox_List_Out_Round_Value == "false")
                         {
-                            Value237 = Math.Round(GetControllerValue(Preglej_Vrednosti, 0), 1);
+                            value_to_send = Math.Round(GetControllerValue(Preglej_Vrednosti, 0), 1);
                         }
                         else
                         {
-                            Value237 = Math.Floor(GetControllerValue(Preglej_Vrednosti, 0));
+                            value_to_send = Math.Floor(GetControllerValue(Preglej_Vrednosti, 0));
                         }
                         //Nextion Display TEXT-------
-                        if (controlName.comboBox_List_Out_Nextion_Value == "Text" && controlName.textBox_List_Out_Name_Value != "" && controlName.AddComboBoxValue != "")
+                        if (output_Line.comboBox_List_Out_Nextion_Value == "Text" && output_Line.textBox_List_Out_Name_Value != "" && output_Line.AddComboBoxValue != "")
                         {
                             // A text row sends the value as quoted text, for example
                             // name.txt="12.5".
-                            string got_send_rigth_com = controlName.textBox_List_Out_Name_Value + ".txt=\"" + Value237.ToString() + "\"";
+                            string got_send_rigth_com = output_Line.textBox_List_Out_Name_Value + ".txt=\"" + value_to_send.ToString() + "\"";
                             serialPort3.Write(got_send_rigth_com);
                             //Vrinemo Bait na konec
                             serialPort3.Write(new byte[] { 0xFF, 0xFF, 0xFF }, 0, 3);
-                            controlName.label_List_Out_Send_Value = "Text: " + Value237.ToString();
+                            output_Line.label_List_Out_Send_Value = "Text: " + value_to_send.ToString();
                         }
                         //---
                         //Nextion Display VARIABLE-----
-                        if ((controlName.comboBox_List_Out_Nextion_Value == "Variable" || controlName.comboBox_List_Out_Nextion_Value == "Slider") && controlName.textBox_List_Out_Name_Value != "" && controlName.AddComboBoxValue != "")
+                        if ((output_Line.comboBox_List_Out_Nextion_Value == "Variable" || output_Line.comboBox_List_Out_Nextion_Value == "Slider") && output_Line.textBox_List_Out_Name_Value != "" && output_Line.AddComboBoxValue != "")
                         {
                             // The row's value field sets a multiplier and defaults to 1. A value
                             // of 12 with the field set to "10" sends name.val=120.
                             double Base_Resolution = 1;
-                            string text = controlName.textBox_List_Out_Value_Value;
+                            string text = output_Line.textBox_List_Out_Value_Value;
                             double djas;
                             if (double.TryParse(text, out djas) == true)
                             {
                                 Base_Resolution = djas;
                             }
-                            string got_send_rigth_com = controlName.textBox_List_Out_Name_Value + ".val=" + (Value237 * Base_Resolution).ToString();
+                            string got_send_rigth_com = output_Line.textBox_List_Out_Name_Value + ".val=" + (value_to_send * Base_Resolution).ToString();
                             serialPort3.Write(got_send_rigth_com);
                             //Vrinemo Bait na konec
                             serialPort3.Write(new byte[] { 0xFF, 0xFF, 0xFF }, 0, 3);
-                            controlName.label_List_Out_Send_Value = "Val: " + (Value237 * Base_Resolution).ToString();
+                            output_Line.label_List_Out_Send_Value = "Val: " + (value_to_send * Base_Resolution).ToString();
                         }
                         //Nextion Display PICTURE-----
-                        else if (controlName.comboBox_List_Out_Nextion_Value == "Picture" && controlName.textBox_List_Out_Name_Value != "" && controlName.AddComboBoxValue != "" && controlName.textBox_List_Out_Value_Value != "")
+                        else if (output_Line.comboBox_List_Out_Nextion_Value == "Picture" && output_Line.textBox_List_Out_Name_Value != "" && output_Line.AddComboBoxValue != "" && output_Line.textBox_List_Out_Value_Value != "")
                         {
-                            string text = controlName.textBox_List_Out_Value_Value;
+                            string text = output_Line.textBox_List_Out_Value_Value;
                             if (int.TryParse(text, out int n))
                             {
                                 // A picture row adds the whole value to the base number in the
                                 // field. Base 5 plus value 3 sends name.pic=8.
-                                int Sum_Value = Convert.ToInt32(text) + Convert.ToInt32(Value237);
-                                string got_send_rigth_com = controlName.textBox_List_Out_Name_Value + ".pic=" + Sum_Value.ToString();
+                                int Sum_Value = Convert.ToInt32(text) + Convert.ToInt32(value_to_send);
+                                string got_send_rigth_com = output_Line.textBox_List_Out_Name_Value + ".pic=" + Sum_Value.ToString();
                                 serialPort3.Write(got_send_rigth_com);
                                 //Vrinemo Bait na konec
                                 serialPort3.Write(new byte[] { 0xFF, 0xFF, 0xFF }, 0, 3);
-                                controlName.label_List_Out_Send_Value = "Pic: " + Sum_Value.ToString();
+                                output_Line.label_List_Out_Send_Value = "Pic: " + Sum_Value.ToString();
                             }
                         }
                         //Nextion Display VARIABLE-----
-                        else if (controlName.comboBox_List_Out_Nextion_Value == "Variable" && controlName.textBox_List_Out_Name_Value != "" && controlName.AddComboBoxValue != "")
+                        else if (output_Line.comboBox_List_Out_Nextion_Value == "Variable" && output_Line.textBox_List_Out_Name_Value != "" && output_Line.AddComboBoxValue != "")
                         {
-                            string got_send_rigth_com = controlName.textBox_List_Out_Name_Value + ".val=" + Value237.ToString();
+                            string got_send_rigth_com = output_Line.textBox_List_Out_Name_Value + ".val=" + value_to_send.ToString();
                             serialPort3.Write(got_send_rigth_com);
                             //Vrinemo Bait na konec
                             serialPort3.Write(new byte[] { 0xFF, 0xFF, 0xFF }, 0, 3);
-                            controlName.label_List_Out_Send_Value = "Val: " + Value237.ToString();
+                            output_Line.label_List_Out_Send_Value = "Val: " + value_to_send.ToString();
                         }
                         //---
                         //Nextion Display VISIBLE---
-                        if (controlName.comboBox_List_Out_Nextion_Value == "Visible" && controlName.textBox_List_Out_Name_Value != "" && controlName.AddComboBoxValue != "" && controlName.textBox_List_Out_Value_Value != "")
+                        if (output_Line.comboBox_List_Out_Nextion_Value == "Visible" && output_Line.textBox_List_Out_Name_Value != "" && output_Line.AddComboBoxValue != "" && output_Line.textBox_List_Out_Value_Value != "")
                         {
                             string got_send_rigth_com = "";
                             // Shows the element when the value equals the number in the field and
                             // hides it otherwise (also when the field holds no integer). Both cases
                             // send a command on every tick.
-                            if (int.TryParse(controlName.textBox_List_Out_Value_Value, out int Visible_Value) && Value237 == Visible_Value)
+                            if (int.TryParse(output_Line.textBox_List_Out_Value_Value, out int Visible_Value) && value_to_send == Visible_Value)
                             {
-                                got_send_rigth_com = "vis " + controlName.textBox_List_Out_Name_Value + ",1";
-                                controlName.label_List_Out_Send_Value = "Vis: 1";
+                                got_send_rigth_com = "vis " + output_Line.textBox_List_Out_Name_Value + ",1";
+                                output_Line.label_List_Out_Send_Value = "Vis: 1";
                             }
                             else
                             {
-                                got_send_rigth_com = "vis " + controlName.textBox_List_Out_Name_Value + ",0";
-                                controlName.label_List_Out_Send_Value = "Vis: 0";
+                                got_send_rigth_com = "vis " + output_Line.textBox_List_Out_Name_Value + ",0";
+                                output_Line.label_List_Out_Send_Value = "Vis: 0";
                             }
                             serialPort3.Write(got_send_rigth_com);
                             //Vrinemo Bait na konec
@@ -1054,16 +1054,16 @@ namespace DalreRel
                         // connected loco's name, or, when none matches, the first one, which sends
                         // "page page0". The flag is then set to 1, which blocks later rows and
                         // later ticks.
-                        if (Change_Page_Side_Display_Once == 0 && controlName.comboBox_List_Out_Nextion_Value == "Page")
+                        if (Change_Page_Side_Display_Once == 0 && output_Line.comboBox_List_Out_Nextion_Value == "Page")
                         {
-                            if (controlName.textBox_List_Out_Value_Value == label_Loco_Connected.Text)
+                            if (output_Line.textBox_List_Out_Value_Value == label_Loco_Connected.Text)
                             {
-                                string got_send_rigth_com = "page " + controlName.textBox_List_Out_Name_Value;
+                                string got_send_rigth_com = "page " + output_Line.textBox_List_Out_Name_Value;
                                 Change_Page_Side_Display_Once = 1;
                                 serialPort3.Write(got_send_rigth_com);
                                 //Vrinemo Bait na konec
                                 serialPort3.Write(new byte[] { 0xFF, 0xFF, 0xFF }, 0, 3);
-                                controlName.label_List_Out_Send_Value = "";
+                                output_Line.label_List_Out_Send_Value = "";
                             }
                             else if (!groupBox_Outputs_Side_Display.Controls.OfType<List_Ouputs>().Any(row => row.comboBox_List_Out_Nextion_Value == "Page" && row.textBox_List_Out_Value_Value == label_Loco_Connected.Text))
                             {
@@ -1071,7 +1071,7 @@ namespace DalreRel
                                 serialPort3.Write("page page0");
                                 //Vrinemo Bait na konec
                                 serialPort3.Write(new byte[] { 0xFF, 0xFF, 0xFF }, 0, 3);
-                                controlName.label_List_Out_Send_Value = "";
+                                output_Line.label_List_Out_Send_Value = "";
                             }
                         }
                         //---

@@ -31,7 +31,7 @@ namespace DalreRel
         {
             if (serialPort_IO.IsOpen && checkBox_Table_Console.Checked == false && groupBox_Outputs_IO.Controls.Count > 0)
             {
-                string supervisor = "DOBIVANJE_COM";
+                string text_to_send = "DOBIVANJE_COM";
                 for (int t = 0; t < groupBox_Outputs_IO.Controls.Count; t++)
                 {
                     // The "as" cast assumes every child of the outputs group box is an
@@ -41,7 +41,7 @@ namespace DalreRel
                     double values_from_train = 0;
                     // The simulator controller ID is stored as text on the output control and
                     // parsed here for each output on every tick.
-                    int Controller_ID2 = Convert.ToInt32(Outputs_Outputs_Users_Controll.Add_Control_name);
+                    int Controller_ID = Convert.ToInt32(Outputs_Outputs_Users_Controll.Add_Control_name);
                     // Round_Out chooses the rounding. "false" keeps two decimals (0.456 becomes
                     // 0.46). Any other value floors (3.9 becomes 3, and -0.5 becomes -1). The
                     // value -99 is treated as "no value" and becomes 0 in both branches.
@@ -49,9 +49,9 @@ namespace DalreRel
                     {
                         // -99 is checked by comparing the text form of the reading, so it matches
                         // only when the value is exactly -99.
-                        if (GetControllerValue(Controller_ID2, 0).ToString() != "-99")
+                        if (GetControllerValue(Controller_ID, 0).ToString() != "-99")
                         {
-                            values_from_train = Math.Round(GetControllerValue(Controller_ID2, 0), 2);
+                            values_from_train = Math.Round(GetControllerValue(Controller_ID, 0), 2);
                         }
                         else
                         {
@@ -61,9 +61,9 @@ namespace DalreRel
                     }
                     else
                     {
-                        if(GetControllerValue(Controller_ID2, 0).ToString() != "-99")
+                        if(GetControllerValue(Controller_ID, 0).ToString() != "-99")
                         {
-                            values_from_train = Math.Floor(GetControllerValue(Controller_ID2, 0));
+                            values_from_train = Math.Floor(GetControllerValue(Controller_ID, 0));
                         }
                         else
                         {
@@ -73,9 +73,9 @@ namespace DalreRel
 
                     // The display gets the raw, unrounded reading rather than values_from_train,
                     // so it can show more decimals than the value that is sent.
-                    if (GetControllerValue(Controller_ID2, 0).ToString() != "-99")
+                    if (GetControllerValue(Controller_ID, 0).ToString() != "-99")
                     {
-                        Outputs_Outputs_Users_Controll.Current_Control_Name = GetControllerValue(Controller_ID2, 0).ToString();
+                        Outputs_Outputs_Users_Controll.Current_Control_Name = GetControllerValue(Controller_ID, 0).ToString();
                     }
                     else
                     {
@@ -106,12 +106,12 @@ namespace DalreRel
                                 // in that form to match.
                                 if (values_from_train.ToString() == Outputs_Outputs_Users_Controll.Turn_On_Out)
                                 {
-                                    supervisor += "::1";
+                                    text_to_send += "::1";
                                     Outputs_Outputs_Users_Controll.Output_Text = "1";
                                 }
                                 else
                                 {
-                                    supervisor += "::0";
+                                    text_to_send += "::0";
                                     Outputs_Outputs_Users_Controll.Output_Text = "0";
                                 }
                             }
@@ -123,12 +123,12 @@ namespace DalreRel
                                 // "::0". Both limits are parsed on every tick.
                                 if (values_from_train <= Double.Parse(Outputs_Outputs_Users_Controll.Turn_On_Out) && values_from_train >= Double.Parse(Outputs_Outputs_Users_Controll.Turn_Off_Out))
                                 {
-                                    supervisor += "::1";
+                                    text_to_send += "::1";
                                     Outputs_Outputs_Users_Controll.Output_Text = "1";
                                 }
                                 else
                                 {
-                                    supervisor += "::0";
+                                    text_to_send += "::0";
                                     Outputs_Outputs_Users_Controll.Output_Text = "0";
                                 }
                             }
@@ -142,12 +142,12 @@ namespace DalreRel
                             // sends 1.
                             if (Outputs_Outputs_Users_Controll.Manual_Set_Digital == "Turn On")
                             {
-                                supervisor += "::0";
+                                text_to_send += "::0";
                                 Outputs_Outputs_Users_Controll.Output_Text = "0";
                             }
                             else
                             {
-                                supervisor += "::1";
+                                text_to_send += "::1";
                                 Outputs_Outputs_Users_Controll.Output_Text = "1";
                             }
                         }
@@ -159,7 +159,7 @@ namespace DalreRel
                         if(Label_Game_ON_OFF.Text == "Game ON")
                         {
                             Outputs_Outputs_Users_Controll.Frezze_Unfrize = "0";
-                            supervisor += "::" + values_from_train.ToString();
+                            text_to_send += "::" + values_from_train.ToString();
                             Outputs_Outputs_Users_Controll.Output_Text = values_from_train.ToString();
                         }
                         else
@@ -170,12 +170,12 @@ namespace DalreRel
                             // "::0".
                             if (Outputs_Outputs_Users_Controll.Manual_Set_Analog != "")
                             {
-                                supervisor += "::" + Outputs_Outputs_Users_Controll.Manual_Set_Analog;
+                                text_to_send += "::" + Outputs_Outputs_Users_Controll.Manual_Set_Analog;
                                 Outputs_Outputs_Users_Controll.Output_Text = Outputs_Outputs_Users_Controll.Manual_Set_Analog;
                             }
                             else
                             {
-                                supervisor += "::0" + Outputs_Outputs_Users_Controll.Manual_Set_Analog;
+                                text_to_send += "::0" + Outputs_Outputs_Users_Controll.Manual_Set_Analog;
                                 Outputs_Outputs_Users_Controll.Output_Text = "0";
                             }
                         }
@@ -183,7 +183,7 @@ namespace DalreRel
                 }
                 // The whole frame ends with "+ " and a newline, which is the same terminator the
                 // GSM-R messages use. The write runs on the UI thread that raised the tick.
-                serialPort_IO.Write(supervisor + "+ \n");
+                serialPort_IO.Write(text_to_send + "+ \n");
             }
         }
         /// <summary>
@@ -994,7 +994,7 @@ namespace DalreRel
             Properties.Settings.Default.Save();
             checkBox_Display_Middle.BackColor = System.Drawing.Color.Gray;
             // Refreshes the display-info panels after the middle-display selection changes.
-            check_the_DalreRel_On();
+            Update_Display_Info_Panels();
         }
 
         /// <summary>
@@ -1002,7 +1002,7 @@ namespace DalreRel
         /// table-console mode is on, and hides them when neither display is selected. If a display
         /// is selected but table-console mode is off, the panels keep their current visibility.
         /// </summary>
-        void check_the_DalreRel_On()
+        void Update_Display_Info_Panels()
         {
             if (checkBox_Display_Middle.Checked == true || checkBox_Display_Right.Checked == true)
             {
@@ -1024,7 +1024,7 @@ namespace DalreRel
             Properties.Settings.Default.Selected_Right_Display = checkBox_Display_Right.Checked;
             Properties.Settings.Default.Save();
             checkBox_Display_Right.BackColor = System.Drawing.Color.Gray;
-            check_the_DalreRel_On();
+            Update_Display_Info_Panels();
         }
 
         /// <summary>

@@ -185,8 +185,8 @@ namespace DalreRel
             Language_Of_Display.Text = Settings.Default.Jezik_Display;
             label_Key_Locked.Visible = false;
 
-            // Check DalreRel
-            check_the_DalreRel_On();
+            // Shows or hides the display-info panels
+            Update_Display_Info_Panels();
 
             // Ask for the path
             if (Settings.Default.Path_Train_Sim == "")
@@ -228,9 +228,9 @@ namespace DalreRel
             // Preverjanje and Preverjen_Port both at 0.
             if (checkBox_Autoconnect.Checked == true)
             {
-                string[] ports2 = SerialPort.GetPortNames();
+                string[] portNames = SerialPort.GetPortNames();
                 comboBox_All_Ports.Items.Clear();
-                comboBox_All_Ports.Items.AddRange(ports2);
+                comboBox_All_Ports.Items.AddRange(portNames);
                 Prikazi_Enkrat = false;
                 Koliko_Com_Portov_je = comboBox_All_Ports.Items.Count;
                 Preverjanje = 0;
@@ -393,7 +393,7 @@ namespace DalreRel
         /// </summary>
         private void comboBox_Select_Inputs_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if(Label_Game_ON_OFF.Text == "Game ON" && Label_Game_ON_OFF.Text =="Game ON")
+            if(Label_Game_ON_OFF.Text == "Game ON")
             {
                 // 0 - Name
                 // 1 - Number
@@ -447,7 +447,7 @@ namespace DalreRel
         /// </summary>
         private void Button_Save_Dig_Inputs_Click(object sender, EventArgs e)
         {
-            if (Label_Game_ON_OFF.Text == "Game ON" && Label_Game_ON_OFF.Text == "Game ON")
+            if (Label_Game_ON_OFF.Text == "Game ON")
             {
                 SetButtonsToWhiteColorInGroupAndNestedGroups(groupBox_Train_Simulator);
 
@@ -619,7 +619,7 @@ namespace DalreRel
 
                     Digital_Outputs_Sets[0, comboBox_Select_Ouput.SelectedIndex] = Control_List_Loco[0][comboBox_Output_1.SelectedIndex]; // 0 - Name
                     Digital_Outputs_Sets[1, comboBox_Select_Ouput.SelectedIndex] = comboBox_Output_1.SelectedIndex.ToString(); // 1 - Number
-                    Digital_Outputs_Sets[2, comboBox_Select_Ouput.SelectedIndex] = Convert.ToString(checkBox_Max_Value_Digital_Outputs.Checked); ; // 2 - Checked
+                    Digital_Outputs_Sets[2, comboBox_Select_Ouput.SelectedIndex] = Convert.ToString(checkBox_Max_Value_Digital_Outputs.Checked); // 2 - Checked
                     Digital_Outputs_Sets[3, comboBox_Select_Ouput.SelectedIndex] = Out_Min_1_textBox.Text; // 3 - Min
                     Digital_Outputs_Sets[4, comboBox_Select_Ouput.SelectedIndex] = Out_Max_1_textBox.Text; // 4 - Max
 

@@ -790,13 +790,13 @@ namespace DalreRel
 
         }
 
-        private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
+        private void serialPort_IO_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             
                 // ReadLine blocks this worker thread until the port's NewLine arrives, so each
                 // processed frame is one whole line, unlike the ReadExisting ports.
                 string data = serialPort_IO.ReadLine();
-                this.BeginInvoke(new EventHandler((s, a) => { SerialDataIn = data; Processdata_serialPort1(s, a); }));
+                this.BeginInvoke(new EventHandler((s, a) => { SerialDataIn = data; Processdata_IO(s, a); }));
            
         }
         /// <summary>
@@ -804,7 +804,7 @@ namespace DalreRel
         /// Each row's Typ_Of_Outputs_Out decides how the raw text becomes a controller value. Runs
         /// only when checkBox_Table_Console is unchecked.
         /// </summary>
-        private void Processdata_serialPort1(object sender, EventArgs e)
+        private void Processdata_IO(object sender, EventArgs e)
         {
             if (checkBox_Table_Console.Checked==false)
             {

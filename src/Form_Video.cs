@@ -25,8 +25,8 @@ namespace DalreRel
             // The player is 10 pixels narrower and 80 pixels taller than the form, so a 1920x1080
             // form gives a 1910x1160 player.
             axWindowsMediaPlayer1.Size = new System.Drawing.Size(this.Width - 10, this.Height + 80);
-            string path11 = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-            axWindowsMediaPlayer1.URL = path11 + "/Video/Cab_Change.mp4";
+            string program_Folder = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+            axWindowsMediaPlayer1.URL = program_Folder + "/Video/Cab_Change.mp4";
             axWindowsMediaPlayer1.Ctlcontrols.play();
         }
 
