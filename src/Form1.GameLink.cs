@@ -616,7 +616,7 @@ namespace DalreRel
                             // Each display and the I/O set are loaded from a folder named after
                             // the loco when its XML file exists. Otherwise the loader is called
                             // with "template".
-                            string directoryPath_Load_Middle_Display = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Display_Middle/" + Label_Loco_Name.Text + ""), "Loco_Out.xml");
+                            string directoryPath_Load_Middle_Display = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Display_Middle/" + Label_Loco_Name.Text), "Loco_Out.xml");
                             if (File.Exists(directoryPath_Load_Middle_Display))
                             {
                                 Load_Miidle_Display_settings("");
@@ -626,7 +626,7 @@ namespace DalreRel
                                 Load_Miidle_Display_settings("template");
                             }
 
-                            string directoryPath_Load_Side_Display = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Display_Side/" + Label_Loco_Name.Text + ""), "Loco_Out.xml");
+                            string directoryPath_Load_Side_Display = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Display_Side/" + Label_Loco_Name.Text), "Loco_Out.xml");
                             if (File.Exists(directoryPath_Load_Side_Display))
                             {
                                 Load_Side_Display_settings("");
@@ -636,7 +636,7 @@ namespace DalreRel
                                 Load_Side_Display_settings("template");
                             }
 
-                            string directoryPath_Load_IO = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Input_Outpus/" + Label_Loco_Name.Text + ""), "Outputs_Out.xml");
+                            string directoryPath_Load_IO = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Input_Outpus/" + Label_Loco_Name.Text), "Outputs_Out.xml");
                             if (File.Exists(directoryPath_Load_IO))
                             {
                                 Load_IO_settings("");
