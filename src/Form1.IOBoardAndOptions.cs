@@ -75,11 +75,11 @@ namespace DalreRel
                     // so it can show more decimals than the value that is sent.
                     if (GetControllerValue(Controller_ID, 0).ToString() != "-99")
                     {
-                        Outputs_Outputs_Users_Controll.Current_Control_Name = GetControllerValue(Controller_ID, 0).ToString();
+                        Outputs_Outputs_Users_Controll.Current_Control_Value = GetControllerValue(Controller_ID, 0).ToString();
                     }
                     else
                     {
-                        Outputs_Outputs_Users_Controll.Current_Control_Name = "Control not selected";
+                        Outputs_Outputs_Users_Controll.Current_Control_Value = "Control not selected";
                     }
 
                     // Typ_Of_Outputs_Out picks the encoding. Only "Digital" and "Analog" append a

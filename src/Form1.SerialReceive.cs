@@ -839,12 +839,12 @@ namespace DalreRel
                         if (GetControllerValue(Control_number,0).ToString() != "-99")
                         {
                            
-                            Amount_outputs_inputs.Current_Control_Name = GetControllerValue(Control_number,0).ToString();
+                            Amount_outputs_inputs.Current_Control_Value = GetControllerValue(Control_number,0).ToString();
                            
                         }
                         else
                         {
-                            Amount_outputs_inputs.Current_Control_Name ="Control not selected";
+                            Amount_outputs_inputs.Current_Control_Value ="Control not selected";
                         }
 
                         // The last split field is the "+ " end and is never assigned. With

@@ -131,7 +131,7 @@ namespace DalreRel
             get { return label_Get_From_Board.Text; }
         }
 
-        public string Current_Control_Name
+        public string Current_Control_Value
         {
             set { Digital_Inputs_Control_State.Text = value; }
             get { return Digital_Inputs_Control_State.Text; }

@@ -94,7 +94,7 @@ namespace DalreRel
             }
         }
 
-        public string Current_Control_Name
+        public string Current_Control_Value
         {
             get { return Digital_Outputs_Control_State.Text; }
             set { Digital_Outputs_Control_State.Text = value; }
