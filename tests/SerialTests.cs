@@ -177,6 +177,7 @@ namespace DalreRel.Tests
         public void Right_display_adds_rows_once_sends_their_commands_and_takes_named_values()
         {
             var form = Open();
+            form.Get<System.Windows.Forms.Timer>("timer_Con_With_Game").Stop(); // its ticks are raised here alone, not also while Press pumps messages
             var display = Device("DIS_RIGHT_COM", 2);
             RunSimulator();
             form.Raise("timer_Con_With_Game_Tick"); // Game ON: the pages unlock before the loco's names are read
